@@ -30,9 +30,9 @@ namespace StepLine_Sales
         private void InitializeComponent()
         {
             DevComponents.DotNetBar.Charts.ChartXy chartXy3 = new DevComponents.DotNetBar.Charts.ChartXy();
-            DevComponents.DotNetBar.Charts.AsixTitle asixTitle5 = new DevComponents.DotNetBar.Charts.AsixTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle asixTitle5 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Background background20 = new DevComponents.DotNetBar.Charts.Style.Background();
-            DevComponents.DotNetBar.Charts.AsixTitle asixTitle6 = new DevComponents.DotNetBar.Charts.AsixTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle asixTitle6 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Background background22 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.Style.Background background24 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.Style.Background background25 = new DevComponents.DotNetBar.Charts.Style.Background();

@@ -1,0 +1,10 @@
+#!/bin/bash
+# Starts a built program by name from bin/ (the launcher starts the demos from there):
+#   ./start.sh StepLine_Sales
+set -euo pipefail
+cd "$(dirname "$0")/bin"
+if [ -n "${DISPLAY:-}" ]; then
+    exec mono "$1.exe"
+else
+    exec xvfb-run -a mono "$1.exe"
+fi

@@ -33,9 +33,9 @@ namespace BarV_Sound {
         /// </summary>
         private void InitializeComponent() {
             ChartXy chart = new ChartXy();
-            AsixTitle asixTitle1 = new AsixTitle();
+            AxisTitle asixTitle1 = new AxisTitle();
             SymbolDef symbolDef1 = new SymbolDef();
-            AsixTitle asixTitle2 = new AsixTitle();
+            AxisTitle asixTitle2 = new AxisTitle();
             SymbolDef symbolDef2 = new SymbolDef();
             Background background1 = new Background();
             BorderColor borderColor1 = new BorderColor();

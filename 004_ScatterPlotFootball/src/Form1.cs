@@ -136,12 +136,12 @@ namespace ScatterPlot_Football
             legend.ShowCheckBoxes = true;
             legend.Placement = Placement.Outside;
             legend.Alignment = Style.Alignment.TopRight;
-            legend.Direction = Direction.BottomUp;
+            legend.Direction = Direction.BottomToTop;
             // The legend may take at most 35 percent of the height. The checkboxes let each series
             // be hidden.
             legend.MaxVerticalPct = 35;
             legend.AlignVerticalItems = true;
-            legend.ItemSortDirection = SortDirection.ASC;
+            legend.ItemSortDirection = SortDirection.Ascending;
 
             Style.ChartLegendVisualStyle defaultLegendStyle = legend.ChartLegendVisualStyles.Default;
             defaultLegendStyle.BorderThickness = new Style.Thickness(1);
@@ -299,7 +299,7 @@ namespace ScatterPlot_Football
                 // the exact quarter points.
                 axisStripe.MinValue = Math.Ceiling(minValue + range);
                 axisStripe.MaxValue = Math.Ceiling(maxValue - range);
-                axisStripe.AxisStripeVisualStyle.Background = new Style.Background(Color.FromArgb(5, Color.Blue), Color.FromArgb(60, Color.MidnightBlue), Style.BackFillType.Vertical);
+                axisStripe.AxisStripeVisualStyle.Background = new Style.Background(Color.FromArgb(5, Color.Blue), Color.FromArgb(60, Color.MidnightBlue), Style.BackFillType.VerticalGradient);
                 axisStripe.ChartLegendItemVisualStyles.Default.TextColor = Color.Maroon;
                 chartXy.AxisY.AxisStripes.Add(axisStripe);
             }

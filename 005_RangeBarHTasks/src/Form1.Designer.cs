@@ -36,8 +36,8 @@ namespace RangeBarH_Tasks
       {
          ChartXy chartXy1 = new ChartXy();
          Background background1 = new Background();
-         AsixTitle asixTitle1 = new AsixTitle();
-         AsixTitle asixTitle2 = new AsixTitle();
+         AxisTitle asixTitle1 = new AxisTitle();
+         AxisTitle asixTitle2 = new AxisTitle();
          Background background2 = new Background();
          Background background3 = new Background();
          Background background4 = new Background();

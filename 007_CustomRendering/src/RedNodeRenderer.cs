@@ -26,7 +26,7 @@ namespace CustomRendering
       }
       // Runs the standard background rendering after the custom fill, so the node is still
       // finished normally.
-      base.OnRenderNodeBackground(e);
+      base.DrawNodeBackground(e);
     }
   }
 }

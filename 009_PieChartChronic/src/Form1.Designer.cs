@@ -207,7 +207,7 @@ namespace PieChart_Chronic
             // 
             pieReferenceLine1.Name = "PieRefLine1";
             pieReferenceLine1.ReferenceLineVisualStyle.LineColor = System.Drawing.Color.Orange;
-            pieReferenceLine1.ReferenceLineVisualStyle.LinePattern = DevComponents.DotNetBar.Charts.Style.LinePattern.Dashed;
+            pieReferenceLine1.ReferenceLineVisualStyle.LinePattern = DevComponents.DotNetBar.Charts.Style.LinePattern.Dash;
             pieReferenceLine1.ReferenceLineVisualStyle.LineWidth = 2;
             pieReferenceLine1.Value = 5000D;
             pieChart1.SubSliceVisualLayout.ReferenceLines.Add(pieReferenceLine1);

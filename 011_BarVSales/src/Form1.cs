@@ -50,11 +50,11 @@ namespace BarV_Sales
 		{
 			DevComponents.DotNetBar.Charts.ChartXy chartXy1 = new DevComponents.DotNetBar.Charts.ChartXy();
 			DevComponents.DotNetBar.Charts.Style.Background background8 = new DevComponents.DotNetBar.Charts.Style.Background();
-			DevComponents.DotNetBar.Charts.AsixTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AsixTitle();
+			DevComponents.DotNetBar.Charts.AxisTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
 			DevComponents.DotNetBar.Charts.SymbolDef symbolDef123 = new DevComponents.DotNetBar.Charts.SymbolDef();
 			DevComponents.DotNetBar.Charts.Style.Background background9 = new DevComponents.DotNetBar.Charts.Style.Background();
 			DevComponents.DotNetBar.Charts.Style.Padding padding31 = new DevComponents.DotNetBar.Charts.Style.Padding();
-			DevComponents.DotNetBar.Charts.AsixTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AsixTitle();
+			DevComponents.DotNetBar.Charts.AxisTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
 			DevComponents.DotNetBar.Charts.SymbolDef symbolDef124 = new DevComponents.DotNetBar.Charts.SymbolDef();
 			DevComponents.DotNetBar.Charts.Style.Background background10 = new DevComponents.DotNetBar.Charts.Style.Background();
 			DevComponents.DotNetBar.Charts.ChartSeries chartSeries1 = new DevComponents.DotNetBar.Charts.ChartSeries();

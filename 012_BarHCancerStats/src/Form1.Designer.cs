@@ -22,9 +22,9 @@ namespace BarH_CancerStats {
 		private void InitializeComponent ()
 		{
 			ChartXy chartXy1 = new ChartXy ();
-			AsixTitle axisTitle1 = new AsixTitle ();
+			AxisTitle axisTitle1 = new AxisTitle ();
 			SymbolDef symbolDef5 = new SymbolDef ();
-			AsixTitle axisTitle2 = new AsixTitle ();
+			AxisTitle axisTitle2 = new AxisTitle ();
 			SymbolDef symbolDef14 = new SymbolDef ();
 			Background background5 = new Background ();
 			Background background6 = new Background ();

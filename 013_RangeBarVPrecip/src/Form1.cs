@@ -109,8 +109,8 @@ namespace RangeBarV_Precip
 		private void InitializeComponent()
 		{
             DevComponents.DotNetBar.Charts.ChartXy chartXy1 = new DevComponents.DotNetBar.Charts.ChartXy();
-            DevComponents.DotNetBar.Charts.AsixTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AsixTitle();
-            DevComponents.DotNetBar.Charts.AsixTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AsixTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Background background58 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.ChartSeries chartSeries1 = new DevComponents.DotNetBar.Charts.ChartSeries();
             DevComponents.DotNetBar.Charts.Style.Background background59 = new DevComponents.DotNetBar.Charts.Style.Background();

@@ -23,9 +23,9 @@ namespace LineArea_Nuclear {
         private void InitializeComponent() {
             ChartXy chartXy = new ChartXy();
             Background background = new Background();
-            AsixTitle asixTitle = new AsixTitle();
+            AxisTitle asixTitle = new AxisTitle();
             Background background2 = new Background();
-            AsixTitle asixTitle2 = new AsixTitle();
+            AxisTitle asixTitle2 = new AxisTitle();
             Background background3 = new Background();
             Background background4 = new Background();
             Background background5 = new Background();
@@ -130,7 +130,7 @@ namespace LineArea_Nuclear {
             chartXy.DataLabelVisualStyle.Font = new Font("Arial Narrow", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             chartXy.DataLabelVisualStyle.TextAlignment = DevComponents.DotNetBar.Charts.Style.LineAlignment.Near;
             chartXy.DataLabelVisualStyle.TextFormat = "{S}\\n{X:yyyy} ({Y:##,##0})";
-            chartXy.Legend.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.LeftCenter;
+            chartXy.Legend.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.MiddleLeft;
             chartXy.Legend.AlignVerticalItems = true;
             background7.Color1 = Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             chartXy.Legend.ChartLegendVisualStyles.Default.Background = background7;

@@ -142,7 +142,7 @@ namespace RealTimePlot
             ChartLegend legend;
             legend = chartXy.Legend;
             legend.Placement = DevComponents.DotNetBar.Charts.Placement.Inside;
-            legend.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.UpperLeft;
+            legend.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.TopLeft;
             legend.AlignVerticalItems = true;
             legend.Direction = DevComponents.DotNetBar.Charts.Direction.Downward;
             DevComponents.DotNetBar.Charts.Style.ChartLegendVisualStyle chartLegendVisualStyle;

@@ -37,8 +37,8 @@ namespace BarV_Population
       {
          ChartXy chartXy1 = new ChartXy();
          Background background7 = new Background();
-         AsixTitle asixTitle1 = new AsixTitle();
-         AsixTitle asixTitle2 = new AsixTitle();
+         AxisTitle asixTitle1 = new AxisTitle();
+         AxisTitle asixTitle2 = new AxisTitle();
          Background background8 = new Background();
          ChartSeries chartSeries1 = new ChartSeries();
          SeriesPoint seriesPoint1 = new SeriesPoint();
@@ -304,7 +304,7 @@ namespace BarV_Population
          chartXy1.DataLabelVisualStyle.BorderPattern = DevComponents.DotNetBar.Charts.Style.LinePattern.NotSet;
          chartXy1.DataLabelVisualStyle.ConnectorLineStyle.MinLength = 4;
          chartXy1.DataLabelVisualStyle.DrawConnector = DevComponents.DotNetBar.Charts.Style.Tbool.False;
-         chartXy1.DataLabelVisualStyle.RotateDegrees = DevComponents.DotNetBar.Charts.Style.RotateDegrees.D0;
+         chartXy1.DataLabelVisualStyle.RotateDegrees = DevComponents.DotNetBar.Charts.Style.RotateDegrees.Rotate0;
          chartXy1.Legend.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.TopLeft;
          chartXy1.Legend.AlignVerticalItems = true;
          background13.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Charts;
 using DevComponents.DotNetBar.Charts.Style;
+using DevComponents.DotNetBar.Controls;
 
 namespace PieChart_FantasyLand
 {

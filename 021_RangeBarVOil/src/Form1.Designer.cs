@@ -38,7 +38,7 @@ namespace RangeBarV_Oil
             chartXy.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
             chartXy.AxisX.MinorGridLines.Visible = false;
             chartXy.AxisX.MinorTickmarks.Visible = false;
-            DevComponents.DotNetBar.Charts.AsixTitle xAsixTitle = new DevComponents.DotNetBar.Charts.AsixTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle xAsixTitle = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Padding xTitlePadding = new DevComponents.DotNetBar.Charts.Style.Padding();
             xTitlePadding.Bottom = 6;
             xTitlePadding.Left = 6;
@@ -56,7 +56,7 @@ namespace RangeBarV_Oil
             chartXy.AxisY.MajorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.Gainsboro;
             chartXy.AxisY.MajorTickmarks.LabelVisualStyle.TextFormat = "c";
             chartXy.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
-            DevComponents.DotNetBar.Charts.AsixTitle yAsixTitle = new DevComponents.DotNetBar.Charts.AsixTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle yAsixTitle = new DevComponents.DotNetBar.Charts.AxisTitle();
             yAsixTitle.ChartTitleVisualStyle.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.MiddleCenter;
             yAsixTitle.ChartTitleVisualStyle.Font = new System.Drawing.Font("Georgia", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             DevComponents.DotNetBar.Charts.Style.Padding yTitlePadding = new DevComponents.DotNetBar.Charts.Style.Padding();

@@ -242,7 +242,7 @@ namespace LinePlot_UserDraw {
 			string name = GetNewSeriesName("Rectangle");
 
 			_MouseDownSeries = new ChartSeries(name, SeriesType.Line);
-			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.Line | ChartLineDisplayMode.Point | ChartLineDisplayMode.FillArea | ChartLineDisplayMode.Solid;
+			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.DisplayLine | ChartLineDisplayMode.DisplayPoints | ChartLineDisplayMode.FillArea | ChartLineDisplayMode.Solid;
 
 			ChartSeriesVisualStyle style = _MouseDownSeries.ChartSeriesVisualStyle;
 			PointMarkerVisualStyle pmStyle = style.MarkerVisualStyle;
@@ -258,7 +258,7 @@ namespace LinePlot_UserDraw {
 			string name = GetNewSeriesName("Ellipse");
 
 			_MouseDownSeries = new ChartSeries(name, SeriesType.Line);
-			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.Point | ChartLineDisplayMode.Solid | ChartLineDisplayMode.FillArea | ChartLineDisplayMode.Spline;
+			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.DisplayPoints | ChartLineDisplayMode.Solid | ChartLineDisplayMode.FillArea | ChartLineDisplayMode.DisplaySpline;
 
 			ChartSeriesVisualStyle style = _MouseDownSeries.ChartSeriesVisualStyle;
 			PointMarkerVisualStyle pmStyle = style.MarkerVisualStyle;
@@ -274,7 +274,7 @@ namespace LinePlot_UserDraw {
 			string name = GetNewSeriesName("Triangle");
 
 			_MouseDownSeries = new ChartSeries(name, SeriesType.Line);
-			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.Line | ChartLineDisplayMode.Point | ChartLineDisplayMode.FillArea | ChartLineDisplayMode.Solid;
+			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.DisplayLine | ChartLineDisplayMode.DisplayPoints | ChartLineDisplayMode.FillArea | ChartLineDisplayMode.Solid;
 
 			ChartSeriesVisualStyle style = _MouseDownSeries.ChartSeriesVisualStyle;
 			PointMarkerVisualStyle pmStyle = style.MarkerVisualStyle;
@@ -290,7 +290,7 @@ namespace LinePlot_UserDraw {
 			string name = GetNewSeriesName("Line");
 
 			_MouseDownSeries = new ChartSeries(name, SeriesType.Line);
-			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.Line | ChartLineDisplayMode.Point | ChartLineDisplayMode.Solid;
+			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.DisplayLine | ChartLineDisplayMode.DisplayPoints | ChartLineDisplayMode.Solid;
 
 			ChartSeriesVisualStyle style = _MouseDownSeries.ChartSeriesVisualStyle;
 			PointMarkerVisualStyle pmStyle = style.MarkerVisualStyle;
@@ -306,7 +306,7 @@ namespace LinePlot_UserDraw {
 			string name = GetNewSeriesName("Lines");
 
 			_MouseDownSeries = new ChartSeries(name, SeriesType.Line);
-			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.Line | ChartLineDisplayMode.Point | ChartLineDisplayMode.Solid;
+			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.DisplayLine | ChartLineDisplayMode.DisplayPoints | ChartLineDisplayMode.Solid;
 
 			ChartSeriesVisualStyle style = _MouseDownSeries.ChartSeriesVisualStyle;
 			PointMarkerVisualStyle pmStyle = style.MarkerVisualStyle;
@@ -348,7 +348,7 @@ namespace LinePlot_UserDraw {
 		private void CreateNewSplineSeries() {
 			string name = GetNewSeriesName("Spline");
 			_MouseDownSeries = new ChartSeries(name, SeriesType.Line);
-			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.Spline | ChartLineDisplayMode.Point | ChartLineDisplayMode.Solid;
+			_MouseDownSeries.ChartLineDisplayMode = ChartLineDisplayMode.DisplaySpline | ChartLineDisplayMode.DisplayPoints | ChartLineDisplayMode.Solid;
 
 			ChartSeriesVisualStyle style = _MouseDownSeries.ChartSeriesVisualStyle;
 			PointMarkerVisualStyle pmStyle = style.MarkerVisualStyle;

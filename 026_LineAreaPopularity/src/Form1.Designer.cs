@@ -30,10 +30,10 @@ namespace LineArea_Popularity
         {
             DevComponents.DotNetBar.Charts.ChartXy chartXy1 = new DevComponents.DotNetBar.Charts.ChartXy();
             DevComponents.DotNetBar.Charts.Style.Background background1 = new DevComponents.DotNetBar.Charts.Style.Background();
-            DevComponents.DotNetBar.Charts.AsixTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AsixTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.SymbolDef symbolDef1 = new DevComponents.DotNetBar.Charts.SymbolDef();
             DevComponents.DotNetBar.Charts.Style.Background background2 = new DevComponents.DotNetBar.Charts.Style.Background();
-            DevComponents.DotNetBar.Charts.AsixTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AsixTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.SymbolDef symbolDef2 = new DevComponents.DotNetBar.Charts.SymbolDef();
             DevComponents.DotNetBar.Charts.Style.Background background3 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.ChartSeries chartSeries1 = new DevComponents.DotNetBar.Charts.ChartSeries();
@@ -316,7 +316,7 @@ namespace LineArea_Popularity
             seriesPoint29});
             chartSeries2.SeriesType = DevComponents.DotNetBar.Charts.SeriesType.Area;
             chartSeries3.ChartLegendItemVisualStyles.Default.TextColor = System.Drawing.Color.Olive;
-            chartSeries3.ChartLineDisplayMode = DevComponents.DotNetBar.Charts.ChartLineDisplayMode.LineShow;
+            chartSeries3.ChartLineDisplayMode = DevComponents.DotNetBar.Charts.ChartLineDisplayMode.DisplayLine;
             chartSeries3.ChartSeriesVisualStyle.LineStyle.LineWidth = 3;
             background6.Color1 = System.Drawing.Color.PaleGoldenrod;
             chartSeries3.ChartSeriesVisualStyle.MarkerVisualStyle.Background = background6;

@@ -141,7 +141,7 @@ namespace LinePlot_UnitSales
             chartXy.ChartLineDisplayMode = ChartLineDisplayMode.Angled;
 
             // Setup crosshair properties
-            chartXy.ChartCrosshair.AxisOrientation = AxisOrientation.All;
+            chartXy.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
             chartXy.ChartCrosshair.ShowValueXLine = true;
             chartXy.ChartCrosshair.ShowValueYLine = true;
             chartXy.ChartCrosshair.ShowValueXLabels = true;

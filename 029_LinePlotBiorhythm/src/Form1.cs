@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Charts;
 using DevComponents.DotNetBar.Charts.Style;
+using Padding = DevComponents.DotNetBar.Charts.Style.Padding;
 
 
 namespace LinePlot_Biorhythm

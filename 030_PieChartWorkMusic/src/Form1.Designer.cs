@@ -153,7 +153,7 @@ namespace PieChart_WorkMusic
             pieSeriesPoint6,
             pieSeriesPoint7,
             pieSeriesPoint8});
-			pieSeries1.SeriesType = DevComponents.DotNetBar.Charts.SeriesType.DoughnutPie;
+			pieSeries1.SeriesType = DevComponents.DotNetBar.Charts.SeriesType.PieDoughnut;
 			pieChart1.ChartSeries.AddRange(new DevComponents.DotNetBar.Charts.PieSeries[] {
             pieSeries1});
 			background1.BackFillType = DevComponents.DotNetBar.Charts.Style.BackFillType.SimpleGradient;

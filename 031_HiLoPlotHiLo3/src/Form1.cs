@@ -151,7 +151,7 @@ namespace HiLoPlot_HiLo3
 
         private void ChartControl1_GetCrosshairAxisLabel(object sender, GetCrosshairAxisLabelEventArgs e)
         {
-            if (e.ChartAxis.AxisOrientation == AxisOrientation.Vertical)
+            if (e.ChartAxis.AxisOrientation == AxisOrientation.Y)
             {
                 // Vertical crosshair labels are shown as currency in the current culture.
                 e.LabelText = ((double)e.Value).ToString("C");

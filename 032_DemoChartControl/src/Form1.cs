@@ -170,7 +170,7 @@ namespace DemoChartControl
             string resBase = "DemoChartControl.Resources."+resource;
             if (resType == ResType.ResText)
             {
-                entry.Data = ShellServices.LoadText(resBase + ".rtf");
+                entry.Data = string.Join("\n", ShellServices.LoadText(resBase + ".rtf"));
             }
             else
             {

@@ -34,11 +34,12 @@ namespace DevComponents.DotNetBar.Charts
     }
 
     /// <summary>The top container of a ChartControl: it holds charts and panels in a matrix.</summary>
-    public class ChartPanel : ChartContainer
+    public partial class ChartPanel : ChartContainer
     {
         public ChartPanel()
         {
             ChartContainers = new ChartElementCollection<ChartContainer>(this);
+            Legend.Visible = false;
         }
 
         public ChartPanel(string name) : this() { Name = name; }

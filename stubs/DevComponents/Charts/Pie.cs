@@ -113,7 +113,6 @@ namespace DevComponents.DotNetBar.Charts.Style
         public VisualStyles<PieCenterVisualStyle> PieCenterVisualStyles { get { return GetNew<VisualStyles<PieCenterVisualStyle>>(); } set { Set(value); } }
         public ChartLineVisualStyle GridLineVisualStyle { get { return GetNew<ChartLineVisualStyle>(); } set { Set(value); } }
         public Background AlternateGridBackground { get { return GetNew<Background>(); } set { Set(value); } }
-        public DropShadowVisualStyle DropShadow { get { return GetNew<DropShadowVisualStyle>(); } set { Set(value); } }
     }
 
     public class PieCenterVisualStyle : VisualStyle
@@ -121,6 +120,5 @@ namespace DevComponents.DotNetBar.Charts.Style
         public ChartLineVisualStyle Border { get { return GetNew<ChartLineVisualStyle>(); } set { Set(value); } }
         public Tbool ImageInscribed { get { return Get<Tbool>(); } set { Set(value); } }
         public Tbool TextInscribed { get { return Get<Tbool>(); } set { Set(value); } }
-        public SymbolDef SymbolDef { get { return GetNew<SymbolDef>(); } set { Set(value); } }
     }
 }

@@ -13,7 +13,6 @@ namespace DevComponents.DotNetBar.Charts
     public partial class ChartAxis
     {
         internal AxisScale Scale;
-        internal Rectangle LabelBounds;
 
         /// <summary>The pixel of a value on this axis, in the control's coordinates.</summary>
         public Point GetPointFromValue(object value)

@@ -1,0 +1,29 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevComponents.Tree;
+
+namespace CustomRendering
+{
+  /// <summary>The demo's start: a small tree whose nodes are painted by RedNodeRenderer.</summary>
+  public class Form1 : Form
+  {
+    internal readonly TreeControl treeControl1 = new TreeControl();
+
+    public Form1()
+    {
+      Text = "Custom Rendering";
+      ClientSize = new Size(320, 240);
+      treeControl1.Dock = DockStyle.Fill;
+      treeControl1.NodeRenderer = new RedNodeRenderer();
+      Node fruit = new Node("Fruit");
+      fruit.Nodes.Add(new Node("Apple"));
+      fruit.Nodes.Add(new Node("Cherry"));
+      Node vegetables = new Node("Vegetables");
+      vegetables.Nodes.Add(new Node("Carrot"));
+      vegetables.Nodes.Add(new Node("Tomato"));
+      treeControl1.Nodes.Add(fruit);
+      treeControl1.Nodes.Add(vegetables);
+      Controls.Add(treeControl1);
+    }
+  }
+}

@@ -1,6 +1,6 @@
 // Stand-in for the third-party chart library (DevComponents.DotNetBar.Charts), written only from
-// how this project's code calls it: the painting of bars, hi-lo bars, dot plots, bubbles,
-// indicators and convex hulls of an XY chart.
+// how this project's code calls it: the painting of bars, hi-lo bars and dot plots of an
+// XY chart.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -26,22 +26,6 @@ namespace DevComponents.DotNetBar.Charts
         }
 
         void PaintDots(ChartSeries s)
-        {
-        }
-
-        void PaintBubbles(ChartSeries s)
-        {
-        }
-
-        void PaintConvexHull(ChartSeries s)
-        {
-        }
-
-        void PaintIndicators(ChartSeries s)
-        {
-        }
-
-        void ComputeIndicators()
         {
         }
     }

@@ -3,6 +3,7 @@
 #   ./start.sh StepLine_Sales
 set -euo pipefail
 cd "$(dirname "$0")/bin"
+export LANG="${LANG:-en_US.UTF-8}"
 if [ -n "${DISPLAY:-}" ]; then
     exec mono "$1.exe"
 else

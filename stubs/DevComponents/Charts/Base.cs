@@ -69,7 +69,7 @@ namespace DevComponents.DotNetBar.Charts
         }
 
         /// <summary>Pixel bounds from the last layout.</summary>
-        public System.Drawing.Rectangle Bounds { get; internal set; }
+        internal System.Drawing.Rectangle Bounds { get; set; }
     }
 
     /// <summary>An ordered list of chart elements, also found by name; it parents what it holds.</summary>

@@ -101,7 +101,7 @@ namespace DevComponents.DotNetBar.Charts
             Color c1 = background.Color1.IsEmpty ? background.Color2 : background.Color1;
             Color c2 = background.Color2.IsEmpty ? c1 : background.Color2;
             if (background.HatchFillType != HatchFillType.NotSet)
-                return new HatchBrush((HatchStyle)Enum.Parse(typeof(HatchStyle), background.HatchFillType.ToString()), c2, c1);
+                return new HatchBrush((HatchStyle)Enum.Parse(typeof(HatchStyle), background.HatchFillType.ToString()), c1, background.Color2.IsEmpty ? Color.Transparent : background.Color2);
             if (c1 == c2 || background.BackFillType == BackFillType.Solid)
                 return new SolidBrush(c1);
             float angle = background.GradientAngle;

@@ -86,7 +86,20 @@ namespace DevComponents.DotNetBar.Charts
     {
         internal Rectangle FrameBounds;
         internal Rectangle PlotBounds;
-        internal Point ScrollOffset;
+        Point _ScrollOffset;
+
+        /// <summary>How far the content is scrolled; the axes' mapping follows at once.</summary>
+        internal Point ScrollOffset
+        {
+            get { return _ScrollOffset; }
+            set
+            {
+                _ScrollOffset = value;
+                foreach (ChartAxis axis in AllAxes())
+                    if (axis.Scale != null)
+                        axis.Scale.Offset = axis is ChartAxisY ? value.Y : value.X;
+            }
+        }
         internal Size ContentSize;
 
         internal bool CanScrollY { get { return ContentSize.Height > PlotBounds.Height; } }
@@ -450,12 +463,9 @@ namespace DevComponents.DotNetBar.Charts
             Point offset = _Chart.ScrollOffset;
             offset.X = Math.Max(0, Math.Min(offset.X, contentW - plot.Width));
             offset.Y = Math.Max(0, Math.Min(offset.Y, contentH - plot.Height));
-            _Chart.ScrollOffset = offset;
             foreach (ChartAxis axis in _Chart.AllAxes())
-            {
                 SetPixels(axis.Scale, plot, axis is ChartAxisY, _Chart.ContentSize);
-                axis.Scale.Offset = axis is ChartAxisY ? offset.Y : offset.X;
-            }
+            _Chart.ScrollOffset = offset;
             ComputeIndicators();
         }
 
@@ -1408,7 +1418,7 @@ namespace DevComponents.DotNetBar.Charts
             GetCrosshairAxisLabelEventArgs e = new GetCrosshairAxisLabelEventArgs
             {
                 ChartXy = _Chart, ChartAxis = axis, Value = value,
-                LabelText = ChartText.FormatValue(value, axis.CrosshairLabelVisualStyle.TextFormat ?? _Chart.ChartCrosshair.CrosshairLabelVisualStyle.TextFormat ?? (scale.Kind == ScaleKind.Numeric ? "0.##" : scale.Kind == ScaleKind.Time ? "d" : null))
+                LabelText = ChartText.FormatValue(value, axis.CrosshairLabelVisualStyle.TextFormat ?? _Chart.ChartCrosshair.CrosshairLabelVisualStyle.TextFormat ?? axis.MajorTickmarks.LabelVisualStyle.TextFormat ?? (scale.Kind == ScaleKind.Numeric ? "0.##" : scale.Kind == ScaleKind.Time ? "d" : null))
             };
             _Control.RaiseGetCrosshairAxisLabel(e);
             if (string.IsNullOrEmpty(e.LabelText))

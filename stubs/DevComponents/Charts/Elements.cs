@@ -14,7 +14,7 @@ namespace DevComponents.DotNetBar.Charts
         HiLoBar, BoxWhiskerVertical, BoxWhiskerHorizontal, DotPlotOnX, DotPlotOnY, Pie, PieDoughnut, PolarBarSeries
     }
 
-    public enum PointMarkerType { NotSet, None, Circle, Ellipse, Rectangle, RoundedSquare, Diamond, Triangle, Star, Cross, Concave }
+    public enum PointMarkerType { NotSet, Circle, Ellipse, Rectangle, RoundedSquare, Diamond, Triangle, Star, Cross, Concave }
     public enum Placement { NotSet, Inside, InsideAxes, InsideChartTracked, InsideGrid, Left, Outside, Right, Top }
     public enum Direction
     {

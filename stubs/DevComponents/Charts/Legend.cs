@@ -105,6 +105,7 @@ namespace DevComponents.DotNetBar.Charts
             ChartLegendItem item = new ChartLegendItem();
             item.Name = chartItem.Name;
             item.ChartItems.Add(chartItem);
+            item._CheckState = chartItem.CheckedInLegend ? CheckState.Checked : CheckState.Unchecked;
             return item;
         }
 
@@ -130,16 +131,15 @@ namespace DevComponents.DotNetBar.Charts
                 foreach (ILegendItem chartItem in ChartItems)
                     chartItem.CheckedInLegend = value != CheckState.Unchecked;
                 Version++;
-                ChartControl control = FindControl();
+                ChartLegend legend = Parent as ChartLegend;
+                ChartVisualElement owner = ChartItems.Count > 0 ? ChartItems[0] as ChartVisualElement : null;
+                for (ChartVisualElement e = owner; legend == null && e != null; e = e.Parent)
+                    if (e is ChartContainer)
+                        legend = ((ChartContainer)e).Legend;
+                ChartControl control = legend != null && legend.Parent != null ? legend.Parent.ChartControl : owner != null ? owner.ChartControl : null;
                 if (control != null)
-                    control.OnLegendItemCheckedChanged(Parent as ChartLegend, this);
+                    control.OnLegendItemCheckedChanged(legend, this);
             }
-        }
-
-        ChartControl FindControl()
-        {
-            ChartVisualElement chart = Parent == null ? null : Parent.Parent;
-            return chart == null ? null : chart.ChartControl;
         }
     }
 }

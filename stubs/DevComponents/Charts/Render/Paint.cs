@@ -184,7 +184,7 @@ namespace DevComponents.DotNetBar.Charts
         /// <summary>Draws a point marker centred on a point.</summary>
         internal static void DrawMarker(Graphics g, PointMarkerType type, Point center, Size size, Background fill, Color fillColor, Color border, int borderWidth, float rotation, int pointCount)
         {
-            if (type == PointMarkerType.None || size.Width <= 0 || size.Height <= 0)
+            if (size.Width <= 0 || size.Height <= 0)
                 return;
             using (GraphicsPath path = MarkerPath(type, center, size, rotation, pointCount))
             {

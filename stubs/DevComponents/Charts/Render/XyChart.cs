@@ -395,7 +395,7 @@ namespace DevComponents.DotNetBar.Charts
         internal static void PaintLegendMarker(Graphics g, ChartSeries s, Rectangle r)
         {
             Color color = LineColor(s);
-            if (IsBar(s) || IsHiLo(s) || HasArea(s))
+            if (IsBar(s) || IsHiLo(s) || HasArea(s) || (DisplayMode(s) & ChartLineDisplayMode.FillArea) != 0)
             {
                 Background back = IsBar(s) ? ChartPaint.Pick(s.ChartSeriesVisualStyle.BarVisualStyle.Background, Common(s).BarVisualStyle.Background) : null;
                 ChartPaint.Fill(g, back ?? new Background(color), r);
@@ -964,7 +964,7 @@ namespace DevComponents.DotNetBar.Charts
         #region Line series
 
         [Flags]
-        enum LineMode { None = 0, Line = 1, Points = 2, Area = 4 }
+        enum LineMode { None = 0, Line = 1, Points = 2, Area = 4, Fill = 8 }
 
         internal enum LineShape { Straight, Spline, Step }
 
@@ -999,6 +999,8 @@ namespace DevComponents.DotNetBar.Charts
                 result = s.SeriesType == SeriesType.Point ? LineMode.Points : LineMode.Line;
             if (HasArea(s))
                 result |= LineMode.Area;
+            if ((mode & ChartLineDisplayMode.FillArea) != 0)
+                result |= LineMode.Fill;
             return result;
         }
 
@@ -1007,7 +1009,7 @@ namespace DevComponents.DotNetBar.Charts
             ChartXy xy = s.Parent as ChartXy;
             ChartLineAreaDisplayMode area = s.ChartLineAreaDisplayMode | (xy == null ? 0 : xy.ChartLineAreaDisplayMode);
             const ChartLineAreaDisplayMode fills = ChartLineAreaDisplayMode.DisplayLine | ChartLineAreaDisplayMode.DisplayStepLine | ChartLineAreaDisplayMode.DisplayBackground | ChartLineAreaDisplayMode.HasLineArea;
-            return s.SeriesType == SeriesType.Area || (DisplayMode(s) & ChartLineDisplayMode.FillArea) != 0 || (area & fills) != 0;
+            return s.SeriesType == SeriesType.Area || (area & fills) != 0;
         }
 
         StepLineMode StepMode(ChartSeries s)
@@ -1137,6 +1139,18 @@ namespace DevComponents.DotNetBar.Charts
                 ChartXy xy = _Chart;
                 if (((s.ChartLineAreaDisplayMode | xy.ChartLineAreaDisplayMode) & ChartLineAreaDisplayMode.ShowEmptyValueAreas) != 0)
                     PaintEmptyAreas(s, runs, baseLine, horizontal);
+            }
+
+            if ((mode & LineMode.Fill) != 0)
+            {
+                // The area that the line encloses, as of a drawn shape.
+                foreach (List<Point> run in runs.Where(r => r.Count > 2))
+                    using (GraphicsPath path = new GraphicsPath())
+                    {
+                        AddShape(path, run, shape, stepMode);
+                        path.CloseFigure();
+                        ChartPaint.Fill(_G, AreaBackground(s, shape), path, path.GetBounds());
+                    }
             }
 
             if ((mode & LineMode.Line) != 0)

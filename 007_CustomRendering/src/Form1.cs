@@ -15,14 +15,10 @@ namespace CustomRendering
       ClientSize = new Size(320, 240);
       treeControl1.Dock = DockStyle.Fill;
       treeControl1.NodeRenderer = new RedNodeRenderer();
-      Node fruit = new Node("Fruit");
-      fruit.Nodes.Add(new Node("Apple"));
-      fruit.Nodes.Add(new Node("Cherry"));
-      Node vegetables = new Node("Vegetables");
-      vegetables.Nodes.Add(new Node("Carrot"));
-      vegetables.Nodes.Add(new Node("Tomato"));
-      treeControl1.Nodes.Add(fruit);
-      treeControl1.Nodes.Add(vegetables);
+      treeControl1.Nodes.Add(new Node("Apple"));
+      treeControl1.Nodes.Add(new Node("Cherry"));
+      treeControl1.Nodes.Add(new Node("Carrot"));
+      treeControl1.Nodes.Add(new Node("Tomato"));
       Controls.Add(treeControl1);
     }
   }

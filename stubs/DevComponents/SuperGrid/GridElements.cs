@@ -269,7 +269,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         internal GridPanel GridPanel;
 
         public string Name { get; set; }
-        public string HeaderText { get; set; }
+        internal string HeaderText;
         internal string DataPropertyName;
         public bool Visible { get; set; } = true;
         public bool AllowEdit { get; set; } = true;
@@ -313,7 +313,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridCellCollection Cells { get; }
 
         /// <summary>The bound record, or null.</summary>
-        public object DataItem { get; internal set; }
+        internal object DataItem;
 
         public bool Expanded
         {

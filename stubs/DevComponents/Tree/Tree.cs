@@ -1,6 +1,6 @@
 // Stand-in for the third-party control library (DevComponents.*), written only from how this
-// project's code calls it: a plain tree control that lists its nodes (children indented under
-// their parent) and paints each one through its NodeRenderer; IsMouseOver follows the mouse.
+// project's code calls it: a plain tree control that lists its nodes, one per line, and paints
+// each one through its NodeRenderer; IsMouseOver follows the mouse.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -14,7 +14,6 @@ namespace DevComponents.Tree
     public class Node
     {
         public string Text { get; set; }
-        public List<Node> Nodes { get; } = new List<Node>();
 
         /// <summary>Whether the mouse is over the node in its tree.</summary>
         public bool IsMouseOver { get; internal set; }
@@ -38,10 +37,7 @@ namespace DevComponents.Tree
 
     public class TreeControl : Control
     {
-        const int IndentWidth = 20;
-
         readonly ElementStyle _NodeStyle = new ElementStyle();
-        readonly List<Node> _Lines = new List<Node>();
         readonly List<Rectangle> _Bounds = new List<Rectangle>();
         Node _MouseOverNode;
 
@@ -57,29 +53,21 @@ namespace DevComponents.Tree
         /// <summary>Lays the nodes out, one per line, each as wide as its text.</summary>
         void LayoutNodes(Graphics g)
         {
-            _Lines.Clear();
             _Bounds.Clear();
-            AddLines(g, Nodes, 0);
-        }
-
-        void AddLines(Graphics g, List<Node> nodes, int depth)
-        {
             int h = Font.Height + 8;
-            foreach (Node node in nodes)
+            foreach (Node node in Nodes)
             {
                 Size text = TextRenderer.MeasureText(g, node.Text, Font);
-                _Bounds.Add(new Rectangle(4 + depth * IndentWidth, 4 + _Lines.Count * h, text.Width + 10, h - 2));
-                _Lines.Add(node);
-                AddLines(g, node.Nodes, depth + 1);
+                _Bounds.Add(new Rectangle(4, 4 + _Bounds.Count * h, text.Width + 10, h - 2));
             }
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             LayoutNodes(e.Graphics);
-            for (int i = 0; i < _Lines.Count; i++)
+            for (int i = 0; i < Nodes.Count; i++)
             {
-                NodeRendererEventArgs args = new NodeRendererEventArgs(e.Graphics, _Lines[i], _Bounds[i], _NodeStyle);
+                NodeRendererEventArgs args = new NodeRendererEventArgs(e.Graphics, Nodes[i], _Bounds[i], _NodeStyle);
                 NodeRenderer.DrawNodeBackground(args);
                 NodeRenderer.DrawNodeText(args, Font);
             }
@@ -91,10 +79,10 @@ namespace DevComponents.Tree
             Node over = null;
             using (Graphics g = CreateGraphics())
                 LayoutNodes(g);
-            for (int i = 0; i < _Lines.Count; i++)
+            for (int i = 0; i < Nodes.Count; i++)
             {
                 if (_Bounds[i].Contains(e.Location))
-                    over = _Lines[i];
+                    over = Nodes[i];
             }
             SetMouseOverNode(over);
             base.OnMouseMove(e);
@@ -138,16 +126,11 @@ namespace DevComponents.Tree.Display
         }
     }
 
-    /// <summary>Paints a tree's nodes: the background in the style's BackColor (none when empty), then the text.</summary>
+    /// <summary>Paints a tree's nodes: the text only, as the plain nodes have no background of their own.</summary>
     public class NodeSystemRenderer
     {
         public virtual void DrawNodeBackground(NodeRendererEventArgs e)
         {
-            if (e.Style.BackColor.IsEmpty)
-                return;
-            using (GraphicsPath path = ElementStyleDisplay.GetBackgroundPath(e.Style, e.NodeBounds))
-            using (SolidBrush brush = new SolidBrush(e.Style.BackColor))
-                e.Graphics.FillPath(brush, path);
         }
 
         internal void DrawNodeText(NodeRendererEventArgs e, Font font)

@@ -42,8 +42,7 @@ namespace DevComponents.DotNetBar.Charts
 
     public class ChartAxisX : ChartAxis
     {
-        public ChartAxisX() : base(AxisOrientation.X) { }
-        public ChartAxisX(string name) : this() { Name = name; }
+        internal ChartAxisX() : base(AxisOrientation.X) { }
     }
 
     public class ChartAxisY : ChartAxis

@@ -81,7 +81,6 @@ namespace DevComponents.DotNetBar.Charts
         public Size MinContentSize { get { return Get<Size>(); } set { Set(value); } }
         public PaletteGroup PaletteGroup { get { return Get<PaletteGroup>(); } set { Set(value); } }
         public object DataSource { get { return Get<object>(); } set { Set(value); } }
-        public string DataMember { get { return Get<string>(); } set { Set(value); } }
     }
 
     public enum ItemHitArea { None, SeriesArea }
@@ -101,7 +100,6 @@ namespace DevComponents.DotNetBar.Charts
             AxisY = new ChartAxisY();
             AxisX.Parent = this;
             AxisY.Parent = this;
-            AncillaryAxesX = new ChartElementCollection<ChartAxisX>(this);
             AncillaryAxesY = new ChartElementCollection<ChartAxisY>(this);
         }
 
@@ -132,7 +130,6 @@ namespace DevComponents.DotNetBar.Charts
         public string DataPropertyNameX { get { return Get<string>(); } set { Set(value); } }
         public List<string> DataPropertyNamesY { get; } = new List<string>();
         public bool AutoGenSeriesCollection { get { return Get<bool>(); } set { Set(value); } }
-        public ChartElementCollection<ChartAxisX> AncillaryAxesX { get; private set; }
         public ChartElementCollection<ChartAxisY> AncillaryAxesY { get; private set; }
     }
 

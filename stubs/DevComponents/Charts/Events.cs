@@ -89,7 +89,7 @@ namespace DevComponents.DotNetBar.Charts
     {
         public ChartSeries ChartSeries { get; internal set; }
         public SeriesPoint SeriesPoint { get; internal set; }
-        public int PointIndex { get; internal set; }
+        internal int PointIndex { get; set; }
         public object ValueX { get; internal set; }
         public object ValueY { get; internal set; }
         public int ValueYIndex { get; internal set; }

@@ -15,7 +15,6 @@ namespace DevComponents.DotNetBar.Charts
     {
         public SeriesType SeriesType { get { return Get<SeriesType>(); } set { Set(value); } }
         public object DataSource { get { return Get<object>(); } set { Set(value); } }
-        public string DataMember { get { return Get<string>(); } set { Set(value); } }
         public string DataPropertyNameX { get { return Get<string>(); } set { Set(value); } }
         public List<string> DataPropertyNamesY { get; } = new List<string>();
         public PaletteGroup PaletteGroup { get { return Get<PaletteGroup>(); } set { Set(value); } }
@@ -181,7 +180,7 @@ namespace DevComponents.DotNetBar.Charts
         public int ValueYIndex { get { return Get<int>(); } set { Set(value); } }
         public RegressionLineVisualStyle RegressionLineVisualStyle { get { return GetNew<RegressionLineVisualStyle>(); } set { Set(value); } }
         public double Slope { get; internal set; }
-        public double Intercept { get; internal set; }
+        internal double Intercept { get; set; }
     }
 
     /// <summary>The line through a series' values at ValueX1 and ValueX2.</summary>

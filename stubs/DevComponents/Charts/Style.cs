@@ -139,7 +139,6 @@ namespace DevComponents.DotNetBar.Charts.Style
     public class DropShadowVisualStyle : BaseVisualStyle
     {
         public Tbool Enabled { get { return Get<Tbool>(); } set { Set(value); } }
-        public Color ShadowColor { get { return Get<Color>(); } set { Set(value); } }
     }
 
     public class ChartXyVisualStyle : ContainerVisualStyle
@@ -191,7 +190,6 @@ namespace DevComponents.DotNetBar.Charts.Style
 
     public class ChartTickmarkVisualStyle : BaseVisualStyle
     {
-        public Color TickmarkColor { get { return Get<Color>(); } set { Set(value); } }
         public int TickmarkLength { get { return Get<int>(); } set { Set(value); } }
         public int TickmarkThickness { get { return Get<int>(); } set { Set(value); } }
         public LineAlignment TickmarkAlignment { get { return Get<LineAlignment>(); } set { Set(value); } }
@@ -245,7 +243,6 @@ namespace DevComponents.DotNetBar.Charts.Style
         public PointMarkerVisualStyle MarkerEmptyVisualStyle { get { return GetNew<PointMarkerVisualStyle>(); } set { Set(value); } }
         public ChartLineVisualStyle EmptyStyle { get { return GetNew<ChartLineVisualStyle>(); } set { Set(value); } }
         public Background EmptyAreaBackground { get { return GetNew<Background>(); } set { Set(value); } }
-        public Background LineAreaBackground { get { return GetNew<Background>(); } set { Set(value); } }
         public Background SplineAreaBackground { get { return GetNew<Background>(); } set { Set(value); } }
         public Background StepLineAreaBackground { get { return GetNew<Background>(); } set { Set(value); } }
         public Background ConvexHullBackground { get { return GetNew<Background>(); } set { Set(value); } }

@@ -108,8 +108,6 @@ namespace DevComponents.DotNetBar.Charts
         {
             yield return AxisX;
             yield return AxisY;
-            foreach (ChartAxis a in AncillaryAxesX)
-                yield return a;
             foreach (ChartAxis a in AncillaryAxesY)
                 yield return a;
         }
@@ -1100,7 +1098,7 @@ namespace DevComponents.DotNetBar.Charts
 
         Background AreaBackground(ChartSeries s, LineShape shape)
         {
-            Func<ChartSeriesVisualStyle, Background> pick = v => shape == LineShape.Spline ? v.SplineAreaBackground : shape == LineShape.Step ? v.StepLineAreaBackground : v.LineAreaBackground;
+            Func<ChartSeriesVisualStyle, Background> pick = v => shape == LineShape.Spline ? v.SplineAreaBackground : shape == LineShape.Step ? v.StepLineAreaBackground : null;
             return ChartPaint.Pick(pick(s.ChartSeriesVisualStyle), pick(Common(s))) ?? new Background(Color.FromArgb(90, LineColor(s)));
         }
 

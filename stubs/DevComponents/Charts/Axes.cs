@@ -107,6 +107,11 @@ namespace DevComponents.DotNetBar.Charts
         public object MinValue { get { return Get<object>(); } set { Set(value); } }
         public object MaxValue { get { return Get<object>(); } set { Set(value); } }
         public AxisStripeVisualStyle AxisStripeVisualStyle { get { return GetNew<AxisStripeVisualStyle>(); } set { Set(value); } }
+
+        public override Color GetLegendItemColor()
+        {
+            return AxisStripeVisualStyle.Background.PlainColor;
+        }
     }
 
     public enum PointIntersectMode { NotSet, ClosestPointXy }

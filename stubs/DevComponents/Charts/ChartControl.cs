@@ -11,7 +11,6 @@ namespace DevComponents.DotNetBar.Charts
     {
         ChartPanel _ChartPanel;
         int _PaintedVersion = -1;
-        bool _Bound;
         Point _DragStart;
         ChartXy _DragChart;
         Point _DragOffset;
@@ -63,7 +62,7 @@ namespace DevComponents.DotNetBar.Charts
             base.Dispose(disposing);
         }
 
-        /// <summary>Lays out every chart for the current size, binding data the first time.</summary>
+        /// <summary>Lays out every chart for the current size, binding the data not bound yet.</summary>
         public void UpdateLayout()
         {
             using (Bitmap bitmap = new Bitmap(1, 1))
@@ -73,11 +72,7 @@ namespace DevComponents.DotNetBar.Charts
 
         void DoLayout(Graphics g)
         {
-            if (!_Bound)
-            {
-                _Bound = true;
-                ChartBinding.BindAll(this, _ChartPanel);
-            }
+            ChartBinding.BindAll(this, _ChartPanel);
             if (_ChartPanel != null)
                 ChartLayout.LayoutContainer(this, g, _ChartPanel, ClientRectangle);
         }

@@ -96,8 +96,8 @@ namespace DevComponents.DotNetBar.Charts
         public ChartXy()
         {
             ChartSeries = new ChartElementCollection<ChartSeries>(this);
-            AxisX = new ChartAxisX();
-            AxisY = new ChartAxisY();
+            AxisX = new ChartAxisX { Name = "AxisX" };
+            AxisY = new ChartAxisY { Name = "AxisY" };
             AxisX.Parent = this;
             AxisY.Parent = this;
             AncillaryAxesY = new ChartElementCollection<ChartAxisY>(this);

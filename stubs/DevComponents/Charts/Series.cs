@@ -166,7 +166,7 @@ namespace DevComponents.DotNetBar.Charts
         public SeriesPoint SeriesPoint { get; private set; }
     }
 
-    public class ChartIndicator : ChartLegendElement
+    public partial class ChartIndicator : ChartLegendElement
     {
         protected ChartIndicator(ChartIndicatorType indicatorType) { IndicatorType = indicatorType; }
         public ChartIndicatorType IndicatorType { get; private set; }

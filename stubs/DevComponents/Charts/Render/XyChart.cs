@@ -254,7 +254,12 @@ namespace DevComponents.DotNetBar.Charts
         internal static bool IsEmptyValue(ChartSeries s, SeriesPoint p)
         {
             object y = Y(p, 0);
-            return p.IsEmptyPoint || y == null || y is DBNull || (s.EmptyValues != null && Equals(y, s.EmptyValues));
+            if (y == null || y is DBNull)
+                return true;
+            if (!s.EnableEmptyValues)
+                return false;
+            object[] empty = s.EmptyValues as object[] ?? new[] { s.EmptyValues };
+            return p.IsEmptyPoint || empty.Any(v => v != null && Equals(v, y));
         }
 
         internal static double ToDouble(object value)
@@ -339,9 +344,8 @@ namespace DevComponents.DotNetBar.Charts
 
         internal static Color LineColor(ChartSeries s)
         {
-            ChartSeriesVisualStyle style = s.ChartSeriesVisualStyle, common = Common(s);
-            ChartLineVisualStyle line = LineStyle(s, style), commonLine = LineStyle(s, common);
-            return ChartPaint.Pick(line.LineColor, commonLine.LineColor, IsBar(s) || IsHiLo(s) ? BarColor(s) : Color.Empty, s.DefaultPaletteColor);
+            Color color = LineStyles(s).Select(l => l.LineColor).FirstOrDefault(c => !c.IsEmpty);
+            return ChartPaint.Pick(color, IsBar(s) || IsHiLo(s) ? BarColor(s) : Color.Empty, s.DefaultPaletteColor);
         }
 
         internal static Color BarColor(ChartSeries s)
@@ -350,19 +354,29 @@ namespace DevComponents.DotNetBar.Charts
             return b != null ? b.PlainColor : s.DefaultPaletteColor;
         }
 
-        static ChartLineVisualStyle LineStyle(ChartSeries s, ChartSeriesVisualStyle style)
+        /// <summary>
+        /// The line styles that a series' line takes its values from, first to last: its own for
+        /// its shape (spline, step line) and its plain one, then the chart's.
+        /// </summary>
+        static IEnumerable<ChartLineVisualStyle> LineStyles(ChartSeries s)
         {
             LineShape shape = ShapeOf(s);
-            return shape == LineShape.Spline ? style.SplineStyle : shape == LineShape.Step ? style.StepLineStyle : style.LineStyle;
+            foreach (ChartSeriesVisualStyle style in new[] { s.ChartSeriesVisualStyle, Common(s) })
+            {
+                if (shape != LineShape.Straight)
+                    yield return shape == LineShape.Spline ? style.SplineStyle : style.StepLineStyle;
+                yield return style.LineStyle;
+            }
         }
 
         internal Pen LinePen(ChartSeries s)
         {
-            ChartLineVisualStyle line = LineStyle(s, s.ChartSeriesVisualStyle), common = LineStyle(s, Common(s));
-            int width = ChartPaint.Pick(line.LineWidth, common.LineWidth, 1);
-            Pen pen = ChartPaint.CreatePen(line.LinePattern != LinePattern.NotSet ? line : common, LineColor(s), width);
-            pen.Width = width;
+            List<ChartLineVisualStyle> styles = LineStyles(s).ToList();
+            int width = styles.Select(l => l.LineWidth).FirstOrDefault(w => w >= 0);
+            ChartLineVisualStyle patterned = styles.FirstOrDefault(l => l.LinePattern != LinePattern.NotSet);
+            Pen pen = ChartPaint.CreatePen(patterned, LineColor(s), styles.Any(l => l.LineWidth >= 0) ? width : 1);
             pen.Color = LineColor(s);
+            pen.Width = styles.Any(l => l.LineWidth >= 0) ? width : 1;
             return pen;
         }
 

@@ -7,7 +7,9 @@ using DevComponents.DotNetBar.Charts.Style;
 
 namespace DevComponents.DotNetBar.Charts
 {
-    public enum PieRefLineDisplayMode { NotSet, None, Lines, Arc, InnerAndOuter, OuterExtent }
+    /// <summary>Which reference lines a layout draws; the program combines them.</summary>
+    [Flags]
+    public enum PieRefLineDisplayMode { NotSet = 0, None = 1, Lines = 2, Arc = 4, InnerAndOuter = 8, OuterExtent = 16 }
     public enum MouseClickSliceAction { NotSet, None, ToggleSelection, Explode, ToggleExplode, TriggerClickReleaseClickEvent }
 
     /// <summary>What a click selects: one point, or all of its ring, series, slice or pie.</summary>

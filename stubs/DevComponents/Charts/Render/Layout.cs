@@ -40,7 +40,7 @@ namespace DevComponents.DotNetBar.Charts
                 Size size = ChartPaint.MeasureText(g, TitleText(title), ChartPaint.Pick(style.Font, control.Font));
                 int h = size.Height + style.Padding.Top + style.Padding.Bottom + style.Margin.Top + style.Margin.Bottom;
                 Rectangle r;
-                if (title.XyAlignment == XyAlignment.Bottom)
+                if (title.XyAlignment == XyAlignment.Bottom || title.XyAlignment == XyAlignment.BottomOf || title.XyAlignment == XyAlignment.BottomOrLeft)
                 {
                     r = new Rectangle(inner.X, inner.Bottom - h, inner.Width, h);
                     inner.Height -= h;
@@ -252,7 +252,8 @@ namespace DevComponents.DotNetBar.Charts
                         yield return s;
                     else
                         foreach (PieSeriesPoint p in s.SeriesPoints)
-                            yield return p;
+                            if (!p.IsEmptyPoint)
+                                yield return p;
                 }
             }
         }
@@ -435,7 +436,8 @@ namespace DevComponents.DotNetBar.Charts
                 break;
             }
             x += MarkerSize + 4;
-            Color color = ChartPaint.Pick(style.TextColor, common.TextColor, Color.Black);
+            Background legendBack = legend.ChartLegendVisualStyles.Default.Background;
+            Color color = ChartPaint.Pick(style.TextColor, common.TextColor, legendBack.PlainColor.GetBrightness() < 0.4f && legendBack.PlainColor.A > 128 ? Color.White : Color.Black);
             if (item.CheckState == CheckState.Unchecked && legend.ItemCheckAction != ItemCheckAction.None && HasCheckBox(legend, item))
                 color = Color.Gray;
             ChartPaint.DrawText(g, item.ItemText ?? item.Name, ItemFont(control, legend, item), color, new RectangleF(x, r.Y, r.Right - x, r.Height), StringAlignment.Near, StringAlignment.Center);

@@ -55,11 +55,12 @@ namespace DemoChart.Tests
                 var changed = new List<string>();
                 employee.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
 
+                int age = employee.Age + 1;
                 Click(grid, 0, "Age");
-                Editor<TextBox>(grid).Text = "33";
+                Editor<TextBox>(grid).Text = age.ToString();
                 Click(grid, 1, "FirstName");
 
-                Assert.Equal(33, employee.Age);
+                Assert.Equal(age, employee.Age);
                 Assert.Equal(new[] { "Age" }, changed);
             }
         }

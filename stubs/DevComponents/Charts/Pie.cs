@@ -37,7 +37,6 @@ namespace DevComponents.DotNetBar.Charts
         public SliceLabelCropMode SliceLabelCropMode { get { return Get<SliceLabelCropMode>(); } set { Set(value); } }
         public SliceLabelOrientation InnerLabelOrientation { get { return Get<SliceLabelOrientation>(); } set { Set(value); } }
         public PieRefLineDisplayMode ReferenceLineDisplayMode { get { return Get<PieRefLineDisplayMode>(); } set { Set(value); } }
-        public string InnerSliceLabel { get { return Get<string>(); } set { Set(value); } }
         public string OuterSliceLabel { get { return Get<string>(); } set { Set(value); } }
         public SliceVisualStyles SliceVisualStyles { get { return GetNew<SliceVisualStyles>(); } set { Set(value); } }
         public SliceVisualStyles OtherSliceVisualStyles { get { return GetNew<SliceVisualStyles>(); } set { Set(value); } }

@@ -741,7 +741,7 @@ namespace DevComponents.DotNetBar.Charts
             string series = p.Series == null ? null : p.Series.Name;
             if (inner)
             {
-                string format = Pick(p.RingLayouts, l => l.InnerSliceLabel, mode == SliceLabelDisplayMode.NameValue ? "{x}\\n{y}" : "{x}");
+                string format = mode == SliceLabelDisplayMode.NameValue ? "{x}\\n{y}" : "{x}";
                 PaintInnerLabel(g, p, style.SliceInnerLabelStyle, mode == SliceLabelDisplayMode.AutoSpace && !hot, ChartText.StripMarkup(ChartText.Expand(format, series, p.ValueX, ((SeriesPoint)p).ValueY)));
             }
             if (outer)

@@ -250,10 +250,10 @@ namespace DevComponents.DotNetBar.Charts
             return y != null && index < y.Length ? y[index] : null;
         }
 
-        /// <summary>Whether a point has no value to show: marked empty, or its first Y missing.</summary>
+        /// <summary>Whether a point has no value to show: marked empty, or its first Y missing (a dot needs none).</summary>
         internal static bool IsEmptyValue(ChartSeries s, SeriesPoint p)
         {
-            object y = Y(p, 0);
+            object y = IsDot(s) ? 0 : Y(p, 0);
             if (y == null || y is DBNull)
                 return true;
             if (!s.EnableEmptyValues)
@@ -1275,7 +1275,8 @@ namespace DevComponents.DotNetBar.Charts
             object y = Y(p, 0);
             if (IsBar(s) && p.ValueY != null && p.ValueY.Length > 1)
                 y = ToDouble(Y(p, 0)) > ToDouble(Y(p, 1)) ? Y(p, 0) : Y(p, 1);
-            return ToPoint(s, p.ValueX, y);
+            Point at = ToPoint(s, p.ValueX, y), shift = BarShift(s);
+            return new Point(at.X + shift.X, at.Y + shift.Y);
         }
 
         #endregion
@@ -1384,6 +1385,8 @@ namespace DevComponents.DotNetBar.Charts
         {
             if (IsBar(s) || IsHiLo(s))
                 return LabelAnchor(s, p);
+            if (IsDot(s))
+                return DotCenter(s, p);
             return ToPoint(s, p.ValueX, Y(p, 0));
         }
 

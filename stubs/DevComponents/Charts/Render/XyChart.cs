@@ -546,7 +546,7 @@ namespace DevComponents.DotNetBar.Charts
                 if (AxisOfX(s) == axis)
                 {
                     xSide = true;
-                    bars |= IsBar(s) || IsHiLo(s);
+                    bars |= IsBar(s) || IsHiLo(s) || IsDot(s);
                     foreach (SeriesPoint p in s.SeriesPoints)
                         values.Add(p.ValueX);
                 }
@@ -1406,7 +1406,8 @@ namespace DevComponents.DotNetBar.Charts
             {
                 string name = string.IsNullOrEmpty(cp.ChartSeries.LegendText) ? cp.ChartSeries.Name : cp.ChartSeries.LegendText;
                 string values = string.Join(", ", (cp.SeriesPoint.ValueY ?? new object[0]).Take(IsBubble(cp.ChartSeries) ? 2 : 5).Select(v => ChartText.FormatValue(v, format)));
-                string text = Grouped ? name + ": " + values : name + "\n" + ChartText.FormatValue(cp.ValueX, XLabelFormat(cp.ChartSeries)) + ": " + values;
+                string valueX = ChartText.FormatValue(cp.ValueX, XLabelFormat(cp.ChartSeries));
+                string text = Grouped ? name + ": " + values : values.Length == 0 ? name + "\n" + valueX : name + "\n" + valueX + ": " + values;
                 GetCrosshairLabelItemEventArgs e = new GetCrosshairLabelItemEventArgs { ChartXy = _Chart, CrosshairPoint = cp, Text = text };
                 _Control.RaiseGetCrosshairLabelItem(e);
                 if (!string.IsNullOrEmpty(e.Text))
@@ -1461,7 +1462,8 @@ namespace DevComponents.DotNetBar.Charts
             Background back = ChartPaint.Pick(axis.CrosshairLabelVisualStyle.Background, _Chart.ChartCrosshair.CrosshairLabelVisualStyle.Background) ?? new Background(Color.LightYellow);
             ChartPaint.Fill(_G, back, r);
             _G.DrawRectangle(Pens.DimGray, r);
-            ChartPaint.DrawText(_G, e.LabelText, font, ChartPaint.Pick(axis.CrosshairLabelVisualStyle.TextColor, Color.Black), r, StringAlignment.Center, StringAlignment.Center);
+            Color text = ChartPaint.Pick(axis.CrosshairLabelVisualStyle.TextColor, back.PlainColor.GetBrightness() < 0.4f && back.PlainColor.A > 128 ? Color.White : Color.Black);
+            ChartPaint.DrawText(_G, e.LabelText, font, text, r, StringAlignment.Center, StringAlignment.Center);
         }
 
         #endregion

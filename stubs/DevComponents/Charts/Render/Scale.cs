@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Globalization;
 
 namespace DevComponents.DotNetBar.Charts
 {
@@ -36,21 +35,7 @@ namespace DevComponents.DotNetBar.Charts
                 int i = IndexOf(value);
                 return i >= 0 ? i : double.NaN;
             }
-            if (value is DateTime)
-                return ((DateTime)value).Ticks;
-            if (value is string)
-            {
-                double d;
-                return double.TryParse((string)value, NumberStyles.Any, CultureInfo.InvariantCulture, out d) ? d : double.NaN;
-            }
-            try
-            {
-                return Convert.ToDouble(value, CultureInfo.InvariantCulture);
-            }
-            catch (Exception)
-            {
-                return double.NaN;
-            }
+            return XyRenderer.ToDouble(value);
         }
 
         internal int IndexOf(object value)

@@ -14,6 +14,9 @@ namespace DevComponents.DotNetBar.Charts
     {
         internal AxisScale Scale;
 
+        /// <summary>Pixels that the axis's labels, tick marks and title take beside the plot.</summary>
+        internal int Extent;
+
         /// <summary>The pixel of a value on this axis, in the control's coordinates.</summary>
         public Point GetPointFromValue(object value)
         {
@@ -199,12 +202,18 @@ namespace DevComponents.DotNetBar.Charts
             get
             {
                 if (_Series == null)
-                {
-                    bool noCheck = _Chart.Legend.ItemCheckAction == ItemCheckAction.None;
-                    _Series = _Chart.ChartSeries.Where(s => s.Visible && (s.CheckedInLegend || noCheck)).ToList();
-                }
+                    _Series = _Chart.ChartSeries.Where(Shown).ToList();
                 return _Series;
             }
+        }
+
+        /// <summary>
+        /// Whether an element is painted: visible and, unless the legend's check boxes only
+        /// select (ItemCheckAction.None), checked in the legend.
+        /// </summary>
+        internal bool Shown(ChartLegendElement e)
+        {
+            return e.Visible && (e.CheckedInLegend || _Chart.Legend.ItemCheckAction == ItemCheckAction.None);
         }
 
         #region Series kinds and values
@@ -445,9 +454,8 @@ namespace DevComponents.DotNetBar.Charts
             int left = 0, right = 0, top = 0, bottom = 0;
             foreach (ChartAxis axis in _Chart.AllAxes())
             {
-                if (!AxisShown(axis))
-                    continue;
-                int extent = AxisExtent(axis);
+                axis.Extent = AxisShown(axis) ? AxisExtent(axis) : 0;
+                int extent = axis.Extent;
                 if (axis is ChartAxisY)
                 {
                     if (IsFar(axis)) right += extent; else left += extent;
@@ -743,7 +751,7 @@ namespace DevComponents.DotNetBar.Charts
             {
                 foreach (AxisStripe stripe in axis.AxisStripes)
                 {
-                    if (!stripe.Visible || !stripe.CheckedInLegend || stripe.MinValue == null || stripe.MaxValue == null)
+                    if (!Shown(stripe) || stripe.MinValue == null || stripe.MaxValue == null)
                         continue;
                     int a = axis.Scale.ToPixel(stripe.MinValue), b = axis.Scale.ToPixel(stripe.MaxValue);
                     Rectangle r = axis.Scale.Vertical
@@ -840,8 +848,8 @@ namespace DevComponents.DotNetBar.Charts
             {
                 if (other == axis)
                     break;
-                if (AxisShown(other) && (other is ChartAxisY) == (axis is ChartAxisY) && IsFar(other) == IsFar(axis))
-                    offset += AxisExtent(other);
+                if ((other is ChartAxisY) == (axis is ChartAxisY) && IsFar(other) == IsFar(axis))
+                    offset += other.Extent;
             }
             bool far = IsFar(axis);
             if (axis is ChartAxisY)
@@ -927,7 +935,7 @@ namespace DevComponents.DotNetBar.Charts
             ChartTitleVisualStyle style = title.ChartTitleVisualStyle;
             Font font = ChartPaint.Pick(style.Font, _Control.Font);
             Color color = ChartPaint.Pick(style.TextColor, Color.Black);
-            int extent = AxisExtent(axis);
+            int extent = axis.Extent;
             int h = ChartPaint.MeasureText(_G, title.Text, font).Height + style.Padding.Top + style.Padding.Bottom;
             if (!vertical)
             {

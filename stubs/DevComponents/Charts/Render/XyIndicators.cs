@@ -150,7 +150,6 @@ namespace DevComponents.DotNetBar.Charts
         /// <summary>A series' regression lines over its X range, and trend lines from ValueX1 to ValueX2 within it.</summary>
         void PaintIndicators(ChartSeries s)
         {
-            bool noCheck = _Chart.Legend.ItemCheckAction == ItemCheckAction.None;
             AxisScale xs = XScale(s);
             List<double> x = s.SeriesPoints.Where(p => !IsEmptyValue(s, p)).Select(p => xs.ToDouble(p.ValueX)).Where(d => !double.IsNaN(d)).ToList();
             if (x.Count < 2)
@@ -158,7 +157,7 @@ namespace DevComponents.DotNetBar.Charts
             double first = x.Min(), last = x.Max();
             foreach (ChartIndicator indicator in s.ChartIndicators)
             {
-                if (!indicator.Visible || !(indicator.CheckedInLegend || noCheck))
+                if (!Shown(indicator))
                     continue;
                 double x1 = first, x2 = last, y1, y2;
                 RegressionLine regression = indicator as RegressionLine;

@@ -1295,14 +1295,14 @@ namespace DevComponents.DotNetBar.Charts
         {
             ChartCrosshair ch = _Chart.ChartCrosshair;
             Point? mouse = _Control.MousePoint;
-            if (!ch.Visible || mouse == null || !Plot.Contains(mouse.Value))
+            if (!ch.Visible || mouse == null || !Plot.Contains(mouse.Value) || _Control.GetElementAt(mouse.Value) != _Chart)
                 return;
             if (!(ch.ShowCrosshairLabels || ch.ShowValueXLine || ch.ShowValueYLine || ch.HighlightPoints || ch.ShowValueXLabels || ch.ShowValueYLabels))
                 return;
             Point m = mouse.Value;
             List<CrosshairPoint> hits = FindCrosshairPoints(m);
-            CrosshairPoint nearest = hits.Count > 0 ? hits[0] : null;
-            Point at = nearest != null && ch.CrosshairLabelMode != CrosshairLabelMode.AxisValue ? nearest.Point : m;
+            CrosshairPoint snap = hits.Count > 0 && ch.CrosshairLabelMode != CrosshairLabelMode.AxisValue ? hits[0] : null;
+            Point at = snap != null ? snap.Point : m;
             CrosshairVisualStyle style = ch.CrosshairVisualStyle;
 
             if (ch.ShowValueXLine)
@@ -1312,9 +1312,9 @@ namespace DevComponents.DotNetBar.Charts
                 using (Pen pen = ChartPaint.CreatePen(style.ValueYLineStyle, Color.Gray, 1))
                     _G.DrawLine(pen, Plot.X, at.Y, Plot.Right, at.Y);
             if (ch.ShowValueXLabels)
-                PaintAxisValueLabel(_Chart.AxisX, at);
+                PaintAxisValueLabel(_Chart.AxisX, at, snap);
             if (ch.ShowValueYLabels)
-                PaintAxisValueLabel(_Chart.AxisY, at);
+                PaintAxisValueLabel(_Chart.AxisY, at, snap);
 
             if (ch.HighlightPoints)
             {
@@ -1352,8 +1352,9 @@ namespace DevComponents.DotNetBar.Charts
         }
 
         /// <summary>
-        /// The points the crosshair shows: the nearest one, or in the grouped modes the point of
-        /// each series nearest the mouse's X; the nearest comes first.
+        /// The points the crosshair shows: the nearest one (along the crosshair's AxisOrientation when
+        /// X or Y, e.g. the row under the mouse), or in the grouped modes also the point of each other
+        /// series at its X value, whatever the bar offset; the nearest comes first.
         /// </summary>
         internal List<CrosshairPoint> FindCrosshairPoints(Point m)
         {
@@ -1372,18 +1373,20 @@ namespace DevComponents.DotNetBar.Charts
             }
             if (all.Count == 0)
                 return all;
+            AxisOrientation along = _Chart.ChartCrosshair.AxisOrientation;
             Func<CrosshairPoint, double> distance = c => Math.Pow(c.Point.X - m.X, 2) + Math.Pow(c.Point.Y - m.Y, 2);
-            CrosshairPoint nearest = all.OrderBy(distance).First();
+            Func<CrosshairPoint, int> offAxis = c => along == AxisOrientation.X ? Math.Abs(c.Point.X - m.X) : along == AxisOrientation.Y ? Math.Abs(c.Point.Y - m.Y) : 0;
+            CrosshairPoint nearest = all.OrderBy(offAxis).ThenBy(distance).First();
             if (!Grouped)
                 return new List<CrosshairPoint> { nearest };
-            bool horizontal = IsHorizontal(nearest.ChartSeries);
+            Func<CrosshairPoint, int> xOff = c => Math.Abs(XScale(c.ChartSeries).ToPixel(c.ValueX) - XScale(nearest.ChartSeries).ToPixel(nearest.ValueX));
             List<CrosshairPoint> result = new List<CrosshairPoint> { nearest };
             foreach (IGrouping<ChartSeries, CrosshairPoint> group in all.GroupBy(c => c.ChartSeries))
             {
                 if (group.Key == nearest.ChartSeries)
                     continue;
-                CrosshairPoint best = group.OrderBy(c => horizontal ? Math.Abs(c.Point.Y - nearest.Point.Y) : Math.Abs(c.Point.X - nearest.Point.X)).First();
-                if ((horizontal ? Math.Abs(best.Point.Y - nearest.Point.Y) : Math.Abs(best.Point.X - nearest.Point.X)) <= 3)
+                CrosshairPoint best = group.OrderBy(xOff).First();
+                if (xOff(best) <= 3)
                     result.Add(best);
             }
             return result;
@@ -1448,11 +1451,15 @@ namespace DevComponents.DotNetBar.Charts
             return axis.MajorTickmarks.LabelVisualStyle.TextFormat ?? (axis.Scale.Kind == ScaleKind.Time ? "d" : null);
         }
 
-        void PaintAxisValueLabel(ChartAxis axis, Point at)
+        /// <summary>An axis's crosshair value label: the value of the point snapped to, else the value at the mouse.</summary>
+        void PaintAxisValueLabel(ChartAxis axis, Point at, CrosshairPoint snap)
         {
             AxisScale scale = axis.Scale;
-            double d = scale.FromPixel(scale.Vertical ? at.Y : at.X);
-            object value = scale.Kind == ScaleKind.Category ? scale.ToValue(d) : scale.ToValue(d);
+            object snapped = snap == null ? null : axis == AxisOfX(snap.ChartSeries) ? snap.ValueX : axis == AxisOfY(snap.ChartSeries) ? snap.ValueY : null;
+            double d = snapped == null ? double.NaN : scale.ToDouble(snapped);
+            if (double.IsNaN(d))
+                d = scale.FromPixel(scale.Vertical ? at.Y : at.X);
+            object value = scale.ToValue(d);
             GetCrosshairAxisLabelEventArgs e = new GetCrosshairAxisLabelEventArgs
             {
                 ChartXy = _Chart, ChartAxis = axis, Value = value,

@@ -14,6 +14,7 @@ namespace DevComponents.DotNetBar.Charts
         Point _DragStart;
         ChartXy _DragChart;
         Point _DragOffset;
+        PointF _DragScale;
 
         public ChartControl()
         {
@@ -102,7 +103,7 @@ namespace DevComponents.DotNetBar.Charts
             MousePoint = e.Location;
             if (_DragChart != null)
             {
-                _DragChart.ScrollOffset = new Point(_DragOffset.X - (e.X - _DragStart.X), _DragOffset.Y + (e.Y - _DragStart.Y));
+                _DragChart.ScrollOffset = new Point(_DragOffset.X + (int)Math.Round((e.X - _DragStart.X) * _DragScale.X), _DragOffset.Y + (int)Math.Round((e.Y - _DragStart.Y) * _DragScale.Y));
                 ChartPropertyBag.Version++;
             }
             Invalidate();
@@ -126,6 +127,7 @@ namespace DevComponents.DotNetBar.Charts
                     _DragChart = xy;
                     _DragStart = e.Location;
                     _DragOffset = xy.ScrollOffset;
+                    _DragScale = xy.IsInScrollBar(e.Location) ? xy.ThumbDragScale(e.Location) : new PointF(-1, 1);
                 }
             }
             base.OnMouseDown(e);

@@ -121,6 +121,16 @@ namespace DevComponents.DotNetBar.Charts
                 || (ContentSize.Height > PlotBounds.Height && pt.X >= PlotBounds.Right - XyRenderer.ScrollBarSize && pt.X <= PlotBounds.Right && pt.Y >= PlotBounds.Y && pt.Y <= PlotBounds.Bottom);
         }
 
+        /// <summary>Content pixels per mouse pixel when the thumb of the scroll bar at a point is dragged,
+        /// so that the thumb follows the mouse (the thumb's size as PaintScrollBars paints it).</summary>
+        internal PointF ThumbDragScale(Point pt)
+        {
+            Rectangle p = PlotBounds;
+            if (ContentSize.Width > p.Width && pt.Y >= p.Bottom - XyRenderer.ScrollBarSize)
+                return new PointF((ContentSize.Width - p.Width) / (float)Math.Max(1, p.Width - Math.Max(12, p.Width * p.Width / ContentSize.Width)), 0);
+            return new PointF(0, -(ContentSize.Height - p.Height) / (float)Math.Max(1, p.Height - Math.Max(12, p.Height * p.Height / ContentSize.Height)));
+        }
+
         /// <summary>What lies at a point: the series area is the plot.</summary>
         public ItemHitArea GetHitArea(Point pt)
         {

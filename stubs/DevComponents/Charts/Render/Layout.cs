@@ -91,6 +91,26 @@ namespace DevComponents.DotNetBar.Charts
                 int y1 = inner.Y + inner.Height * cells.Y / rows, y2 = inner.Y + inner.Height * cells.Bottom / rows;
                 LayoutContainer(control, g, items[i], new Rectangle(x1, y1, x2 - x1, y2 - y1));
             }
+            if (useMatrix)
+                AlignMatrixPlots(control, g, items);
+        }
+
+        /// <summary>
+        /// Lays out again the XY charts that align their matrix start (end) column, the plot inset so that
+        /// all such plots starting (ending) in one column share the left (right) edge of the narrowest.
+        /// </summary>
+        static void AlignMatrixPlots(ChartControl control, Graphics g, List<ChartContainer> items)
+        {
+            Dictionary<ChartXy, Rectangle> own = items.OfType<ChartXy>().Where(x => x.MatrixAlignStartColumn || x.MatrixAlignEndColumn)
+                .ToDictionary(x => x, x => Rectangle.FromLTRB(x.PlotBounds.X - x.PlotInset.Left, 0, x.PlotBounds.Right + x.PlotInset.Right, 1));
+            foreach (KeyValuePair<ChartXy, Rectangle> a in own)
+            {
+                ChartXy xy = a.Key;
+                int left = !xy.MatrixAlignStartColumn ? a.Value.X : own.Where(b => b.Key.MatrixAlignStartColumn && b.Key.MatrixDisplayBounds.X == xy.MatrixDisplayBounds.X).Max(b => b.Value.X);
+                int right = !xy.MatrixAlignEndColumn ? a.Value.Right : own.Where(b => b.Key.MatrixAlignEndColumn && b.Key.MatrixDisplayBounds.Right == xy.MatrixDisplayBounds.Right).Min(b => b.Value.Right);
+                xy.PlotInset = new System.Windows.Forms.Padding(left - a.Value.X, 0, a.Value.Right - right, 0);
+                LayoutContainer(control, g, xy, xy.Bounds);
+            }
         }
 
         internal static void PaintContainer(ChartControl control, Graphics g, ChartContainer c)

@@ -89,6 +89,8 @@ namespace DevComponents.DotNetBar.Charts
     {
         internal Rectangle FrameBounds;
         internal Rectangle PlotBounds;
+        /// <summary>Extra room left and right of the plot, so that its edges align with other charts of the matrix.</summary>
+        internal System.Windows.Forms.Padding PlotInset;
         Point _ScrollOffset;
 
         /// <summary>How far the content is scrolled; the axes' mapping follows at once.</summary>
@@ -476,6 +478,7 @@ namespace DevComponents.DotNetBar.Charts
                     bottom += extent;
             }
             Rectangle plot = new Rectangle(frame.X + left, frame.Y + top + 6, Math.Max(10, frame.Width - left - right - 8), Math.Max(10, frame.Height - top - bottom - 6));
+            plot = Rectangle.FromLTRB(plot.X + _Chart.PlotInset.Left, plot.Y, plot.Right - _Chart.PlotInset.Right, plot.Bottom);
             _Chart.PlotBounds = plot;
 
             Size min = _Chart.MinContentSize;

@@ -421,8 +421,9 @@ namespace DevComponents.DotNetBar.Charts
             Size size = m.Size.IsEmpty ? defaultSize : m.Size;
             Color color = LineColor(s);
             PointMarkerType type = m.Type == PointMarkerType.NotSet ? PointMarkerType.Circle : m.Type;
-            ChartPaint.DrawMarker(g, type, center, size, m.Background, m.Background == null ? color : Color.Empty,
-                ChartPaint.Pick(m.BorderColor, m.Background == null ? Color.Empty : color), m.BorderWidth > 0 ? m.BorderWidth : 1, m.Rotation, m.PointCount);
+            bool plain = m.Background == null || m.Background.IsEmpty;
+            ChartPaint.DrawMarker(g, type, center, size, m.Background, plain ? color : Color.Empty,
+                ChartPaint.Pick(m.BorderColor, plain ? Color.Empty : color), m.BorderWidth > 0 ? m.BorderWidth : 1, m.Rotation, m.PointCount);
         }
 
         internal static void PaintLegendMarker(Graphics g, ChartSeries s, Rectangle r)
@@ -633,7 +634,8 @@ namespace DevComponents.DotNetBar.Charts
                 return scale;
             }
 
-            double step = axis.GridSpacing > 0 ? axis.GridSpacing : AxisScale.NiceStep(max - min, 6);
+            double span = (maxSet != null ? ToDouble(maxSet) : max) - (minSet != null ? ToDouble(minSet) : min);
+            double step = axis.GridSpacing > 0 ? axis.GridSpacing : AxisScale.NiceStep(span, 6);
             if (!xSide)
             {
                 if (minSet == null) min = Math.Floor(min / step + 1e-9) * step;

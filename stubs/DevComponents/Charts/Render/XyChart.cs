@@ -478,6 +478,10 @@ namespace DevComponents.DotNetBar.Charts
                 else
                     bottom += extent;
             }
+            // Room for the half of the first X label that its tick at the plot's left edge puts left of it.
+            AxisScale xs = _Chart.AxisX.Scale;
+            if (_Chart.AxisX.Extent > 0 && xs.Ticks().Count > 0)
+                left = Math.Max(left, ChartPaint.MeasureText(_G, xs.Label(xs.Ticks()[0], _Chart.AxisX.MajorTickmarks.LabelVisualStyle.TextFormat), LabelFont(_Chart.AxisX)).Width / 2 + 1);
             Rectangle plot = new Rectangle(frame.X + left, frame.Y + top + 6, Math.Max(10, frame.Width - left - right - 8), Math.Max(10, frame.Height - top - bottom - 6));
             plot = Rectangle.FromLTRB(plot.X + _Chart.PlotInset.Left, plot.Y, plot.Right - _Chart.PlotInset.Right, plot.Bottom);
             _Chart.PlotBounds = plot;

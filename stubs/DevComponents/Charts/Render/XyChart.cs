@@ -89,6 +89,8 @@ namespace DevComponents.DotNetBar.Charts
     {
         internal Rectangle FrameBounds;
         internal Rectangle PlotBounds;
+        /// <summary>Extra room left and right of the plot, so that its edges align with other charts of the matrix.</summary>
+        internal System.Windows.Forms.Padding PlotInset;
         Point _ScrollOffset;
 
         /// <summary>How far the content is scrolled; the axes' mapping follows at once.</summary>
@@ -119,6 +121,16 @@ namespace DevComponents.DotNetBar.Charts
         {
             return (ContentSize.Width > PlotBounds.Width && pt.Y >= PlotBounds.Bottom - XyRenderer.ScrollBarSize && pt.Y <= PlotBounds.Bottom && pt.X >= PlotBounds.X && pt.X <= PlotBounds.Right)
                 || (ContentSize.Height > PlotBounds.Height && pt.X >= PlotBounds.Right - XyRenderer.ScrollBarSize && pt.X <= PlotBounds.Right && pt.Y >= PlotBounds.Y && pt.Y <= PlotBounds.Bottom);
+        }
+
+        /// <summary>Content pixels per mouse pixel when the thumb of the scroll bar at a point is dragged,
+        /// so that the thumb follows the mouse (the thumb's size as PaintScrollBars paints it).</summary>
+        internal PointF ThumbDragScale(Point pt)
+        {
+            Rectangle p = PlotBounds;
+            if (ContentSize.Width > p.Width && pt.Y >= p.Bottom - XyRenderer.ScrollBarSize)
+                return new PointF((ContentSize.Width - p.Width) / (float)Math.Max(1, p.Width - Math.Max(12, p.Width * p.Width / ContentSize.Width)), 0);
+            return new PointF(0, -(ContentSize.Height - p.Height) / (float)Math.Max(1, p.Height - Math.Max(12, p.Height * p.Height / ContentSize.Height)));
         }
 
         /// <summary>What lies at a point: the series area is the plot.</summary>
@@ -409,8 +421,9 @@ namespace DevComponents.DotNetBar.Charts
             Size size = m.Size.IsEmpty ? defaultSize : m.Size;
             Color color = LineColor(s);
             PointMarkerType type = m.Type == PointMarkerType.NotSet ? PointMarkerType.Circle : m.Type;
-            ChartPaint.DrawMarker(g, type, center, size, m.Background, m.Background == null ? color : Color.Empty,
-                ChartPaint.Pick(m.BorderColor, m.Background == null ? Color.Empty : color), m.BorderWidth > 0 ? m.BorderWidth : 1, m.Rotation, m.PointCount);
+            bool plain = m.Background == null || m.Background.IsEmpty;
+            ChartPaint.DrawMarker(g, type, center, size, m.Background, plain ? color : Color.Empty,
+                ChartPaint.Pick(m.BorderColor, plain ? Color.Empty : color), m.BorderWidth > 0 ? m.BorderWidth : 1, m.Rotation, m.PointCount);
         }
 
         internal static void PaintLegendMarker(Graphics g, ChartSeries s, Rectangle r)
@@ -465,7 +478,12 @@ namespace DevComponents.DotNetBar.Charts
                 else
                     bottom += extent;
             }
+            // Room for the half of the first X label that its tick at the plot's left edge puts left of it.
+            AxisScale xs = _Chart.AxisX.Scale;
+            if (_Chart.AxisX.Extent > 0 && xs.Ticks().Count > 0)
+                left = Math.Max(left, ChartPaint.MeasureText(_G, xs.Label(xs.Ticks()[0], _Chart.AxisX.MajorTickmarks.LabelVisualStyle.TextFormat), LabelFont(_Chart.AxisX)).Width / 2 + 1);
             Rectangle plot = new Rectangle(frame.X + left, frame.Y + top + 6, Math.Max(10, frame.Width - left - right - 8), Math.Max(10, frame.Height - top - bottom - 6));
+            plot = Rectangle.FromLTRB(plot.X + _Chart.PlotInset.Left, plot.Y, plot.Right - _Chart.PlotInset.Right, plot.Bottom);
             _Chart.PlotBounds = plot;
 
             Size min = _Chart.MinContentSize;
@@ -620,7 +638,8 @@ namespace DevComponents.DotNetBar.Charts
                 return scale;
             }
 
-            double step = axis.GridSpacing > 0 ? axis.GridSpacing : AxisScale.NiceStep(max - min, 6);
+            double span = (maxSet != null ? ToDouble(maxSet) : max) - (minSet != null ? ToDouble(minSet) : min);
+            double step = axis.GridSpacing > 0 ? axis.GridSpacing : AxisScale.NiceStep(span, 6);
             if (!xSide)
             {
                 if (minSet == null) min = Math.Floor(min / step + 1e-9) * step;

@@ -73,6 +73,14 @@ namespace DevComponents.DotNetBar.Charts
                 new XyRenderer(control, (ChartXy)c, g).Layout(inner);
             else if (c is PieChart)
                 new PieRenderer(control, (PieChart)c, g).Layout(inner);
+
+            // An inside legend of an XY chart lies within its plot area, clear of the axes.
+            ChartXy xy = c as ChartXy;
+            if (xy != null && !legend.Bounds.IsEmpty && IsInside(legend))
+            {
+                Rectangle plot = xy.PlotBounds;
+                legend.Bounds = PlaceLegend(legend, plot, MeasureLegend(control, g, legend, plot), ref plot);
+            }
         }
 
         static void LayoutPanel(ChartControl control, Graphics g, ChartPanel panel, Rectangle inner)
@@ -300,7 +308,8 @@ namespace DevComponents.DotNetBar.Charts
                 case Direction.LeftThenDown:
                     return false;
                 default:
-                    return !(legend.Alignment == Alignment.TopCenter || legend.Alignment == Alignment.BottomCenter || legend.Alignment == Alignment.Bottom);
+                    return legend.Placement == Placement.Left || legend.Placement == Placement.Right
+                        || !(legend.Alignment == Alignment.TopCenter || legend.Alignment == Alignment.BottomCenter || legend.Alignment == Alignment.Bottom);
             }
         }
 
@@ -316,18 +325,33 @@ namespace DevComponents.DotNetBar.Charts
             bool vertical = IsVertical(legend);
             ChartLegendVisualStyle style = legend.ChartLegendVisualStyles.Default;
             int maxW = legend.MaxHorizontalPct > 0 ? (int)(area.Width * legend.MaxHorizontalPct / 100) : area.Width;
+            int maxH = legend.MaxVerticalPct > 0 ? (int)(area.Height * legend.MaxVerticalPct / 100) : area.Height;
+            int ex = 0, ey = 0;
+            Thickness[] extra = { style.Margin, style.BorderThickness, style.Padding };
+            foreach (Thickness t in extra)
+            {
+                ex += t.Left + t.Right;
+                ey += t.Top + t.Bottom;
+            }
             int w = 0, h = 0, rowW = 0, rowH = 0;
             foreach (ChartLegendItem item in legend.LegendItems)
             {
                 Size s = ItemSize(control, g, legend, item);
                 if (vertical)
                 {
-                    w = Math.Max(w, s.Width);
-                    h += s.Height;
+                    // A column that would pass the height limit goes on in the next column.
+                    if (rowH > 0 && rowH + s.Height > maxH - ey)
+                    {
+                        w += rowW;
+                        h = Math.Max(h, rowH);
+                        rowW = rowH = 0;
+                    }
+                    rowW = Math.Max(rowW, s.Width);
+                    rowH += s.Height;
                 }
                 else
                 {
-                    if (rowW > 0 && rowW + s.Width > maxW)
+                    if (rowW > 0 && rowW + s.Width > maxW - ex)
                     {
                         w = Math.Max(w, rowW);
                         h += rowH;
@@ -337,28 +361,27 @@ namespace DevComponents.DotNetBar.Charts
                     rowH = Math.Max(rowH, s.Height);
                 }
             }
-            w = Math.Max(w, rowW);
-            h += rowH;
-            Thickness[] extra = { style.Margin, style.BorderThickness, style.Padding };
-            foreach (Thickness t in extra)
-            {
-                w += t.Left + t.Right;
-                h += t.Top + t.Bottom;
-            }
-            return new Size(Math.Min(w, area.Width), Math.Min(h, area.Height));
+            w = vertical ? w + rowW : Math.Max(w, rowW);
+            h = vertical ? Math.Max(h, rowH) : h + rowH;
+            return new Size(Math.Min(w + ex, maxW), Math.Min(h + ey, maxH));
         }
 
         static Rectangle PlaceLegend(ChartLegend legend, Rectangle area, Size size, ref Rectangle inner)
         {
             StringAlignment h, v;
-            Alignment alignment = legend.Alignment == Alignment.NotSet || legend.Alignment == Alignment.Default ? Alignment.MiddleRight : legend.Alignment;
+            Alignment alignment = legend.Alignment == Alignment.NotSet || legend.Alignment == Alignment.Default ? (legend.Placement == Placement.Top ? Alignment.TopCenter : Alignment.MiddleRight) : legend.Alignment;
             ChartPaint.Split(alignment, out h, out v);
+            bool side = legend.Placement == Placement.Left || legend.Placement == Placement.Right;
+            if (side)
+                h = legend.Placement == Placement.Left ? StringAlignment.Near : StringAlignment.Far;
+            else if (legend.Placement == Placement.Top)
+                v = StringAlignment.Near;
             int x = h == StringAlignment.Near ? area.X : h == StringAlignment.Far ? area.Right - size.Width : area.X + (area.Width - size.Width) / 2;
             int y = v == StringAlignment.Near ? area.Y : v == StringAlignment.Far ? area.Bottom - size.Height : area.Y + (area.Height - size.Height) / 2;
-            bool inside = legend.Placement == Placement.Inside || legend.Placement == Placement.InsideAxes || legend.Placement == Placement.InsideGrid || legend.Placement == Placement.InsideChartTracked;
-            if (!inside)
+            if (!IsInside(legend))
             {
-                if (v != StringAlignment.Center && (h == StringAlignment.Center || !IsVertical(legend)))
+                // A legend held to a share of the height (MaxVerticalPct) lies in a band above or below.
+                if (!side && v != StringAlignment.Center && (legend.Placement == Placement.Top || legend.MaxVerticalPct > 0 || h == StringAlignment.Center || !IsVertical(legend)))
                 {
                     if (v == StringAlignment.Near)
                         inner.Y += size.Height;
@@ -375,11 +398,16 @@ namespace DevComponents.DotNetBar.Charts
             return new Rectangle(x, y, size.Width, size.Height);
         }
 
+        static bool IsInside(ChartLegend legend)
+        {
+            return legend.Placement == Placement.Inside || legend.Placement == Placement.InsideAxes || legend.Placement == Placement.InsideGrid || legend.Placement == Placement.InsideChartTracked;
+        }
+
         static void PaintLegend(ChartControl control, Graphics g, ChartLegend legend)
         {
             Rectangle inner = ChartPaint.PaintBox(g, legend.ChartLegendVisualStyles.Default, legend.Bounds);
             bool vertical = IsVertical(legend);
-            int x = inner.X, y = inner.Y, rowH = 0;
+            int x = inner.X, y = inner.Y, rowH = 0, colW = 0;
             Region clip = g.Clip;
             g.SetClip(inner);
             foreach (ChartLegendItem item in legend.LegendItems)
@@ -391,10 +419,19 @@ namespace DevComponents.DotNetBar.Charts
                     y += rowH;
                     rowH = 0;
                 }
+                else if (vertical && y > inner.Y && y + s.Height > inner.Bottom)
+                {
+                    y = inner.Y;
+                    x += colW;
+                    colW = 0;
+                }
                 item.Bounds = new Rectangle(x, y, s.Width, s.Height);
                 PaintLegendItem(control, g, legend, item);
                 if (vertical)
+                {
                     y += s.Height;
+                    colW = Math.Max(colW, s.Width);
+                }
                 else
                 {
                     x += s.Width;

@@ -446,6 +446,7 @@ namespace DevComponents.DotNetBar.Charts
             Rectangle r = item.Bounds;
             ChartLegendItemVisualStyle style = item.ChartLegendItemVisualStyles.Default;
             ChartLegendItemVisualStyle common = legend.ChartLegendItemVisualStyles.Default;
+            ChartLegendItemVisualStyle own = item.ChartItems.Count > 0 ? item.ChartItems[0].ChartLegendItemVisualStyles.Default : style;
             Background back = ChartPaint.Pick(style.Background, common.Background);
             if (back != null)
                 ChartPaint.Fill(g, back, r);
@@ -474,8 +475,8 @@ namespace DevComponents.DotNetBar.Charts
             }
             x += MarkerSize + 4;
             Background legendBack = legend.ChartLegendVisualStyles.Default.Background;
-            Color color = ChartPaint.Pick(style.TextColor, common.TextColor, legendBack.PlainColor.GetBrightness() < 0.4f && legendBack.PlainColor.A > 128 ? Color.White : Color.Black);
-            if (item.CheckState == CheckState.Unchecked && legend.ItemCheckAction != ItemCheckAction.None && HasCheckBox(legend, item))
+            Color color = ChartPaint.Pick(style.TextColor, own.TextColor, common.TextColor, legendBack.PlainColor.GetBrightness() < 0.4f && legendBack.PlainColor.A > 128 ? Color.White : Color.Black);
+            if (ChartPaint.Pick(style.TextColor, own.TextColor).IsEmpty && item.CheckState == CheckState.Unchecked && legend.ItemCheckAction != ItemCheckAction.None && HasCheckBox(legend, item))
                 color = Color.Gray;
             ChartPaint.DrawText(g, item.ItemText ?? item.Name, ItemFont(control, legend, item), color, new RectangleF(x, r.Y, r.Right - x, r.Height), StringAlignment.Near, StringAlignment.Center);
         }

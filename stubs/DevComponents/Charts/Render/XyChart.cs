@@ -427,7 +427,13 @@ namespace DevComponents.DotNetBar.Charts
                 using (Pen pen = new Pen(color, 2))
                     g.DrawLine(pen, r.X, r.Y + r.Height / 2, r.Right, r.Y + r.Height / 2);
             if ((mode & LineMode.Points) != 0 || IsDot(s) || IsBubble(s))
-                DrawMarker(g, s, Marker(s, v => v.MarkerVisualStyle), new Point(r.X + r.Width / 2, r.Y + r.Height / 2), new Size(7, 7));
+            {
+                // The marker, scaled down to fit the item's marker box.
+                PointMarkerVisualStyle m = Marker(s, v => v.MarkerVisualStyle);
+                float k = m.Size.IsEmpty ? 1 : Math.Min(1f, Math.Min((float)r.Width / m.Size.Width, (float)r.Height / m.Size.Height));
+                m.Size = new Size((int)(m.Size.Width * k), (int)(m.Size.Height * k));
+                DrawMarker(g, s, m, new Point(r.X + r.Width / 2, r.Y + r.Height / 2), new Size(7, 7));
+            }
         }
 
         #endregion

@@ -184,6 +184,8 @@ namespace DevComponents.DotNetBar.Charts
         readonly ChartXy _Chart;
         readonly Graphics _G;
         List<ChartSeries> _Series;
+        /// <summary>The data labels placed so far in this painting.</summary>
+        readonly List<Rectangle> _Labels = new List<Rectangle>();
 
         internal XyRenderer(ChartControl control, ChartXy chart, Graphics g)
         {
@@ -1270,11 +1272,42 @@ namespace DevComponents.DotNetBar.Charts
                 string text = ChartText.Expand(format, s.Name, p.ValueX, p.ValueY);
                 Point at = LabelAnchor(s, p);
                 Size size = ChartPaint.MeasureText(_G, text, font);
-                Rectangle r = new Rectangle(at.X - size.Width / 2, at.Y - size.Height - 6, size.Width, size.Height);
+                Rectangle r = PlaceLabel(at, size);
                 if (back != null)
                     ChartPaint.Fill(_G, back, r);
                 ChartPaint.DrawText(_G, text, font, color, r, StringAlignment.Center, StringAlignment.Center);
             }
+        }
+
+        /// <summary>
+        /// A data label's box inside the plot: above its point, or moved above or below it off the labels
+        /// already placed.
+        /// </summary>
+        Rectangle PlaceLabel(Point at, Size size)
+        {
+            int x = Math.Max(Plot.X, Math.Min(at.X - size.Width / 2, Plot.Right - size.Width));
+            Rectangle first = Rectangle.Empty;
+            foreach (bool up in new[] { true, false })
+            {
+                Rectangle r = new Rectangle(x, up ? at.Y - size.Height - 6 : at.Y + 6, size.Width, size.Height);
+                r.Y = Math.Max(Plot.Y, Math.Min(r.Y, Plot.Bottom - r.Height));
+                if (up)
+                    first = r;
+                for (int i = 0; i <= _Labels.Count; i++)
+                {
+                    Rectangle hit = _Labels.Select(l => Rectangle.Inflate(l, 3, 1)).FirstOrDefault(l => l.IntersectsWith(r));
+                    if (hit.IsEmpty)
+                    {
+                        _Labels.Add(r);
+                        return r;
+                    }
+                    r.Y = up ? hit.Y - r.Height : hit.Bottom;
+                    if (r.Y < Plot.Y || r.Bottom > Plot.Bottom)
+                        break;
+                }
+            }
+            _Labels.Add(first);
+            return first;
         }
 
         /// <summary>Where a point's label goes: above its value, or above the top of its bar.</summary>

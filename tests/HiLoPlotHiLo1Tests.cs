@@ -88,5 +88,14 @@ namespace DemoChart.Tests
             Get<IntegerInput>("intLineWidth").Value = 7;
             Assert.True(Is(Color.Gold, whisker));
         }
+
+        [Fact]
+        public void AlternateBoxesTakeTheDefaultMedianLine()
+        {
+            // Jan 1 closes (20) below its open (25.5): an alternate box with median 23.3.
+            Point median = Point.Add(Bars.Pt(Xy, Day.AddDays(-1), 23.3), new Size(Sixth, 0));
+            Get<CheckBoxX>("cbxShowMedianLines").Checked = true;
+            Assert.True(Is(Color.Black, median));
+        }
     }
 }

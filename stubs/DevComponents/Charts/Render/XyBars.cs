@@ -203,7 +203,8 @@ namespace DevComponents.DotNetBar.Charts
         /// Box: Whisker (the whisker rectangle, caps wide, high to low), Box (close to open),
         /// Median; Candle: HiLo (high-low line), Box, Median; Line: HiLo, OpenLine (left tick),
         /// CloseLine (right tick), Median; Dot: HiLo (line with dots at close and open), Median.
-        /// A point is alternate when UseAlternateSegmentStyle is on and it closes below its open.
+        /// A point is alternate when UseAlternateSegmentStyle is on and it closes below its open; what its
+        /// alternate segment style leaves unset comes from the default segment style.
         /// </summary>
         void PaintHiLo(ChartSeries s)
         {
@@ -227,12 +228,13 @@ namespace DevComponents.DotNetBar.Charts
                 bool alternate = useAlternate && v.Length > 3 && ys.ToDouble(Y(p, 2)) < ys.ToDouble(Y(p, 3));
                 HiLoBarSegmentStyle segOwn = alternate ? own.AlternateSegmentStyle : own.DefaultSegmentStyle;
                 HiLoBarSegmentStyle segCommon = alternate ? common.AlternateSegmentStyle : common.DefaultSegmentStyle;
+                HiLoBarSegmentStyle defOwn = own.DefaultSegmentStyle, defCommon = common.DefaultSegmentStyle;
                 HiLoRenderData data = new HiLoRenderData { IsAlternate = alternate, Value = v, DefaultStyle = IsStyled(segOwn) ? segOwn : segCommon };
                 int c = xs.ToPixel(p.ValueX);
                 int top = Math.Min(v[0], v[1]), bottom = Math.Max(v[0], v[1]);
                 ChartLineVisualStyle line = segOwn.Default.LineColor.IsEmpty && segOwn.Default.LineWidth < 0 && segOwn.Default.LinePattern == LinePattern.NotSet ? segCommon.Default : segOwn.Default;
-                Color color = ChartPaint.Pick(segOwn.Default.LineColor, segCommon.Default.LineColor, LineColor(s));
-                int width = ChartPaint.Pick(segOwn.Default.LineWidth, segCommon.Default.LineWidth, 1);
+                Color color = ChartPaint.Pick(segOwn.Default.LineColor, segCommon.Default.LineColor, defOwn.Default.LineColor, defCommon.Default.LineColor, LineColor(s));
+                int width = ChartPaint.Pick(segOwn.Default.LineWidth, segCommon.Default.LineWidth, defOwn.Default.LineWidth, defCommon.Default.LineWidth, 1);
 
                 using (Pen pen = ChartPaint.CreatePen(line, color, width))
                 {
@@ -266,7 +268,7 @@ namespace DevComponents.DotNetBar.Charts
                         if (RaiseHiLo(s, i, HiLoBarSegment.Box, a, b, data))
                         {
                             Rectangle r = Rectangle.FromLTRB(a.X, a.Y, Math.Max(a.X + 1, b.X), Math.Max(a.Y + 1, b.Y));
-                            ChartPaint.Fill(_G, ChartPaint.Pick(segOwn.BoxBackground, segCommon.BoxBackground) ?? new Background(color), r);
+                            ChartPaint.Fill(_G, ChartPaint.Pick(segOwn.BoxBackground, segCommon.BoxBackground, defOwn.BoxBackground, defCommon.BoxBackground) ?? new Background(color), r);
                             if (shading)
                                 Shade(r, horizontal);
                             _G.DrawRectangle(pen, r);
@@ -283,7 +285,7 @@ namespace DevComponents.DotNetBar.Charts
 
                 if (s.ShowHiLoBarMedianLines && v.Length > 4)
                 {
-                    ChartLineVisualStyle median = segOwn.MedianLine.LineColor.IsEmpty ? segCommon.MedianLine : segOwn.MedianLine;
+                    ChartLineVisualStyle median = new[] { segOwn, segCommon, defOwn }.Select(x => x.MedianLine).FirstOrDefault(m => !m.LineColor.IsEmpty) ?? defCommon.MedianLine;
                     if (RaiseHiLo(s, i, HiLoBarSegment.Median, Pt(horizontal, c - half, v[4]), Pt(horizontal, c + half, v[4]), data))
                         using (Pen pen = ChartPaint.CreatePen(median, color, Math.Max(1, width)))
                             _G.DrawLine(pen, Pt(horizontal, c - half, v[4]), Pt(horizontal, c + half, v[4]));

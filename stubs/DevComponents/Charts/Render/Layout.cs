@@ -37,7 +37,7 @@ namespace DevComponents.DotNetBar.Charts
                 if (!title.Visible || string.IsNullOrEmpty(title.Text))
                     continue;
                 ChartTitleVisualStyle style = title.ChartTitleVisualStyle;
-                Size size = ChartPaint.MeasureText(g, TitleText(title), ChartPaint.Pick(style.Font, control.Font));
+                Size size = ChartText.DrawMarkup(g, title.Text, ChartPaint.Pick(style.Font, control.Font), Color.Empty, RectangleF.Empty, 0, 0, false);
                 int h = size.Height + style.Padding.Top + style.Padding.Bottom + style.Margin.Top + style.Margin.Bottom;
                 Rectangle r;
                 if (title.XyAlignment == XyAlignment.Bottom || title.XyAlignment == XyAlignment.BottomOf || title.XyAlignment == XyAlignment.BottomOrLeft)
@@ -118,18 +118,13 @@ namespace DevComponents.DotNetBar.Charts
                 PaintLegend(control, g, c.Legend);
         }
 
-        static string TitleText(ChartTitle title)
-        {
-            return ChartText.StripMarkup(title.Text);
-        }
-
         internal static void PaintTitle(ChartControl control, Graphics g, ChartTitle title, Rectangle r)
         {
             ChartTitleVisualStyle style = title.ChartTitleVisualStyle;
             Rectangle inner = ChartPaint.PaintBox(g, style, r);
             StringAlignment h, v;
             ChartPaint.Split(style.Alignment, out h, out v);
-            ChartPaint.DrawText(g, TitleText(title), ChartPaint.Pick(style.Font, control.Font), ChartPaint.Pick(style.TextColor, Color.Black), inner, h, v);
+            ChartText.DrawMarkup(g, title.Text, ChartPaint.Pick(style.Font, control.Font), ChartPaint.Pick(style.TextColor, Color.Black), inner, h, v, true);
         }
 
         /// <summary>The innermost visible container at a point.</summary>

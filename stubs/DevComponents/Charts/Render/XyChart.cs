@@ -1311,8 +1311,9 @@ namespace DevComponents.DotNetBar.Charts
             if (ch.ShowValueYLine)
                 using (Pen pen = ChartPaint.CreatePen(style.ValueYLineStyle, Color.Gray, 1))
                     _G.DrawLine(pen, Plot.X, at.Y, Plot.Right, at.Y);
+            // Snapped to a point, the X axis label gives the point's own X.
             if (ch.ShowValueXLabels)
-                PaintAxisValueLabel(_Chart.AxisX, at);
+                PaintAxisValueLabel(_Chart.AxisX, at, at != m && AxisOfX(nearest.ChartSeries) == _Chart.AxisX ? _Chart.AxisX.Scale.ToDouble(nearest.ValueX) : (double?)null);
             if (ch.ShowValueYLabels)
                 PaintAxisValueLabel(_Chart.AxisY, at);
 
@@ -1448,10 +1449,10 @@ namespace DevComponents.DotNetBar.Charts
             return axis.MajorTickmarks.LabelVisualStyle.TextFormat ?? (axis.Scale.Kind == ScaleKind.Time ? "d" : null);
         }
 
-        void PaintAxisValueLabel(ChartAxis axis, Point at)
+        void PaintAxisValueLabel(ChartAxis axis, Point at, double? snapped = null)
         {
             AxisScale scale = axis.Scale;
-            double d = scale.FromPixel(scale.Vertical ? at.Y : at.X);
+            double d = snapped ?? scale.FromPixel(scale.Vertical ? at.Y : at.X);
             object value = scale.Kind == ScaleKind.Category ? scale.ToValue(d) : scale.ToValue(d);
             GetCrosshairAxisLabelEventArgs e = new GetCrosshairAxisLabelEventArgs
             {

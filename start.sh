@@ -4,6 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/bin"
 export LANG="${LANG:-en_US.UTF-8}"
+# The forms' default font as Liberation Sans (fonts.conf), so control texts fit.
+export FONTCONFIG_FILE="$(cd .. && pwd)/fonts.conf"
 if [ -n "${DISPLAY:-}" ]; then
     exec mono "$1.exe"
 else

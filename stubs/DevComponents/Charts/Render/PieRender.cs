@@ -107,6 +107,8 @@ namespace DevComponents.DotNetBar.Charts
         readonly PieChart _Chart;
         readonly Graphics _G;
         readonly Dictionary<PieSeriesPoint, SliceVisualStyles> _Styles = new Dictionary<PieSeriesPoint, SliceVisualStyles>();
+        /// <summary>The bounds of the inner labels painted so far.</summary>
+        readonly List<RectangleF> _Labels = new List<RectangleF>();
 
         internal PieRenderer(ChartControl control, PieChart chart, Graphics g)
         {
@@ -288,6 +290,11 @@ namespace DevComponents.DotNetBar.Charts
             List<PieSeries> series = c.ChartSeries.Where(s => s.Visible && s.CheckedInLegend).ToList();
             // Outer labels take room around the pie.
             bool outerLabels = series.Any(s => ShowsOuter(LayoutsOver(s)));
+            // The legend keeps off the pie: over it, the pie takes the widest side of the area beside it.
+            Rectangle legend = c.Legend.Bounds;
+            if (legend.IntersectsWith(area))
+                area = new[] { Rectangle.FromLTRB(area.X, area.Y, legend.X, area.Bottom), Rectangle.FromLTRB(legend.Right, area.Y, area.Right, area.Bottom),
+                    Rectangle.FromLTRB(area.X, area.Y, area.Right, legend.Y), Rectangle.FromLTRB(area.X, legend.Bottom, area.Right, area.Bottom) }.OrderByDescending(r => Math.Min(r.Width, r.Height)).First();
             double radius = Math.Max(0, Math.Min(area.Width, area.Height) / 2.0 - 4) * (outerLabels ? 0.75 : 1);
             c.BaseRadius = radius;
             c.PieCenter = new Point(area.X + area.Width / 2 + (int)(c.CenterPos.X * area.Width), area.Y + area.Height / 2 + (int)(c.CenterPos.Y * area.Height));
@@ -365,7 +372,8 @@ namespace DevComponents.DotNetBar.Charts
                 extentMax = Math.Max(Pick(layouts, l => l.MinExtent, 0d), points.Where(HasExtent).Max(p => Value(p, 1)));
                 c.ExtentMax = Math.Max(c.ExtentMax, extentMax);
             }
-            double exploded = Px(c.ExplodedOffset, pieRadius);
+            // ExplodedOffset: a fraction of the pie radius up to 1, else pixels.
+            double exploded = Math.Abs(c.ExplodedOffset) <= 1 ? c.ExplodedOffset * pieRadius : Px(c.ExplodedOffset, pieRadius);
             // A slice exploded by a click moves out by the offset once more (a tenth of the pie while it is 0).
             double own = exploded > 0 ? exploded : pieRadius / 10;
             double[] ring = rings[depth];
@@ -496,7 +504,8 @@ namespace DevComponents.DotNetBar.Charts
             PaintReferenceLines(g);
             if (c.ShowPieGrid && c.ShowGridOnTop)
                 PaintGrid(g);
-            foreach (PieSeriesPoint p in c.Slices)
+            // Inner rings label first.
+            foreach (PieSeriesPoint p in c.Slices.OrderBy(x => x.Depth))
                 PaintLabels(g, p, p == hot);
             PaintCenter(g);
             g.SmoothingMode = smoothing;
@@ -751,6 +760,14 @@ namespace DevComponents.DotNetBar.Charts
             }
         }
 
+        /// <summary>
+        /// An inner label in the band between the slice's radii moved by the label's offsets: in
+        /// the middle, against the outer edge (OuterCenter, BottomCenter) or just past it
+        /// (HorizontalLeftVerticalBottom). Lines wrap in the band's depth (one line takes the text's
+        /// width); the last line (NameValue's value) keeps its line and the text before it the lines
+        /// left. AutoSpace shows a label only where it meets no label shown before and, when cropped,
+        /// fits the slice.
+        /// </summary>
         void PaintInnerLabel(Graphics g, PieSeriesPoint p, SliceInnerLabelVisualStyle style, bool fitOnly, string text)
         {
             if (string.IsNullOrEmpty(text) || Math.Abs(p.SliceSweep) < 1)
@@ -760,11 +777,11 @@ namespace DevComponents.DotNetBar.Charts
             PointF center = CenterOf(p);
             double depth = p.OuterR - p.InnerR;
             double angle = p.SliceStart + p.SliceSweep / 2;
-            double radius = p.InnerR + depth / 2;
+            double inner = p.InnerR + Px(style.InnerRadiusOffset, depth);
+            double outer = p.OuterR + Px(style.OuterRadiusOffset, style.OuterRadiusOffsetBase == OuterRadiusOffsetBase.OuterRadius ? p.OuterR : depth);
+            double radius = (inner + outer) / 2;
             float lineHeight = font.GetHeight(g);
             int lines = style.MaxLineCount > 0 ? style.MaxLineCount : 3;
-            if (style.Alignment == SliceLabelAlignment.OuterCenter || style.Alignment == SliceLabelAlignment.BottomCenter)
-                radius = Math.Max(radius, p.OuterR - lineHeight);
             float rotation = 0;
             if (orientation == SliceLabelOrientation.Adaptive)
             {
@@ -774,19 +791,41 @@ namespace DevComponents.DotNetBar.Charts
             else if (orientation == SliceLabelOrientation.Custom)
             {
                 angle += style.CustomAngleOffset;
-                radius += Px(style.CustomRadiusOffset, depth);
                 rotation = (float)style.CustomFontAngle;
             }
-            PointF at = Ray(center, angle, radius);
-            float width = (float)Math.Max(50, depth);
-            SizeF size = g.MeasureString(text, font, (int)width);
-            float height = Math.Min(size.Height, lines * lineHeight);
-            // AutoSpace shows a label only where it fits the slice.
-            double chord = 2 * radius * Math.Sin(Math.Min(180, Math.Abs(p.SliceSweep)) * Math.PI / 360);
-            if (fitOnly && (size.Width > Math.Max(depth, chord) || lineHeight > Math.Min(depth, chord)))
-                return;
-
+            float width = lines == 1 ? g.MeasureString(text, font).Width + 1 : Math.Max((float)Math.Max(50, outer - inner), text.Split(' ', '\n').Max(w => g.MeasureString(w, font).Width + 1));
+            int cut = text.LastIndexOf('\n');
+            string head = cut < 0 ? text : text.Substring(0, cut), tail = cut < 0 ? null : text.Substring(cut + 1);
+            int headLines = Math.Max(1, Math.Min(lines - (tail == null ? 0 : 1), (int)Math.Round(g.MeasureString(head, font, (int)width).Height / lineHeight)));
+            float height = (headLines + (tail == null ? 0 : 1)) * lineHeight;
+            width = Math.Min(width, g.MeasureString(text, font, (int)width).Width + 1);
+            double turn = (rotation - angle) * Math.PI / 180;
+            double along = Math.Abs(Math.Cos(turn)) * width + Math.Abs(Math.Sin(turn)) * height;
+            if (style.Alignment == SliceLabelAlignment.OuterCenter || style.Alignment == SliceLabelAlignment.BottomCenter)
+                radius = Math.Max(radius, outer - along / 2);
+            else if (style.Alignment == SliceLabelAlignment.HorizontalLeftVerticalBottom)
+                radius = outer + along / 2;
+            if (orientation == SliceLabelOrientation.Custom)
+                radius += Px(style.CustomRadiusOffset, depth);
+            double r = rotation * Math.PI / 180;
+            float ex = (float)(Math.Abs(Math.Cos(r)) * width + Math.Abs(Math.Sin(r)) * height) / 2, ey = (float)(Math.Abs(Math.Sin(r)) * width + Math.Abs(Math.Cos(r)) * height) / 2;
             SliceLabelCropMode crop = Pick(p.RingLayouts, l => l.SliceLabelCropMode, SliceLabelCropMode.NotSet);
+            PointF at;
+            RectangleF bounds;
+            // An uncropped AutoSpace label moves out along its ray past the labels shown before, to the pie's edge at most.
+            while (true)
+            {
+                at = Ray(center, angle, radius);
+                bounds = new RectangleF(at.X - ex, at.Y - ey, 2 * ex, 2 * ey);
+                if (!fitOnly || crop != SliceLabelCropMode.DontCrop || radius > _Chart.BandOuter || !_Labels.Any(b => b.IntersectsWith(bounds)))
+                    break;
+                radius += lineHeight / 2;
+            }
+            double chord = 2 * radius * Math.Sin(Math.Min(180, Math.Abs(p.SliceSweep)) * Math.PI / 360);
+            if (fitOnly && (_Labels.Any(b => b.IntersectsWith(bounds)) || crop != SliceLabelCropMode.DontCrop && (width > Math.Max(depth, chord) || lineHeight > Math.Min(depth, chord))))
+                return;
+            _Labels.Add(bounds);
+
             GraphicsState state = g.Save();
             if (crop != SliceLabelCropMode.DontCrop)
             {
@@ -800,7 +839,13 @@ namespace DevComponents.DotNetBar.Charts
             }
             g.TranslateTransform(at.X, at.Y);
             g.RotateTransform(rotation);
-            ChartPaint.DrawText(g, text, font, ChartPaint.Pick(style.TextColor, Color.Black), new RectangleF(-width / 2, -height / 2, width, height), StringAlignment.Center, StringAlignment.Center);
+            using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisWord, FormatFlags = StringFormatFlags.LineLimit })
+            using (Brush brush = new SolidBrush(ChartPaint.Pick(style.TextColor, Color.Black)))
+            {
+                g.DrawString(head, font, brush, new RectangleF(-width / 2, -height / 2, width, (headLines + 0.5f) * lineHeight), sf);
+                if (tail != null)
+                    g.DrawString(tail, font, brush, new RectangleF(-width / 2, height / 2 - lineHeight, width, 1.5f * lineHeight), sf);
+            }
             g.Restore(state);
         }
 
@@ -856,7 +901,7 @@ namespace DevComponents.DotNetBar.Charts
                 }
                 if (!string.IsNullOrEmpty(style.SymbolDef.Symbol))
                 {
-                    using (Font font = new Font(FontFamily.GenericSansSerif, style.SymbolDef.SymbolSize > 0 ? style.SymbolDef.SymbolSize : 24))
+                    using (Font font = new Font("FontAwesome", style.SymbolDef.SymbolSize > 0 ? style.SymbolDef.SymbolSize : 24))
                         ChartPaint.DrawText(g, style.SymbolDef.Symbol, font, ChartPaint.Pick(style.SymbolDef.SymbolColor, Color.Gray), circle, StringAlignment.Center, StringAlignment.Center);
                 }
                 if (!string.IsNullOrEmpty(c.CenterLabel))

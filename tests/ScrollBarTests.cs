@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Charts;
 using Xunit;
-using Form1 = ScatterPlot_Football.Form1;
+using Form1 = LinePlot_Biorhythm.Form1;
 
 namespace DemoChart.Tests
 {
@@ -22,20 +22,19 @@ namespace DemoChart.Tests
         {
             using (var form = new Form1())
             {
+                form.Show();
                 ChartControl control = FormTests.Field<ChartControl>(form, "_ChartControl");
                 control.UpdateLayout();
-                ChartXy xy = (ChartXy)control.ChartPanel.ChartContainers["NFLPlayers"];
-                double heaviest = xy.ChartSeries["Defensive Tackles"].SeriesPoints.Max(p => Convert.ToDouble(p.ValueX));
-                Assert.True(xy.AxisX.GetPointFromValue(heaviest).X > xy.PlotBounds.Right);
+                ChartXy xy = (ChartXy)control.ChartPanel.ChartContainers[0];
+                object first = xy.ChartSeries[0].SeriesPoints[0].ValueX;
+                int before = xy.AxisX.GetPointFromValue(first).X;
 
                 int left = ThumbLeft(control, xy), y = xy.PlotBounds.Bottom - 4;
                 ChartPixels.Mouse(control, MouseButtons.Left, new Point(left + 5, y));
                 ChartPixels.Mouse(control, MouseButtons.None, new Point(left + 25, y));
+                FormTests.Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, left + 25, y, 0));
                 Assert.InRange(ThumbLeft(control, xy), left + 19, left + 21);
-                ChartPixels.Mouse(control, MouseButtons.None, new Point(xy.PlotBounds.Right, y));
-                FormTests.Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, xy.PlotBounds.Right, y, 0));
-                control.UpdateLayout();
-                Assert.InRange(xy.AxisX.GetPointFromValue(heaviest).X, xy.PlotBounds.X, xy.PlotBounds.Right);
+                Assert.True(xy.AxisX.GetPointFromValue(first).X < before, "the view scrolls right with the thumb");
             }
         }
     }

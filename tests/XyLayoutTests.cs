@@ -16,7 +16,7 @@ namespace DemoChart.Tests
         }
 
         [Fact]
-        public void LegendsKeepTheirPlacementAndLimits()
+        public void LegendsKeepTheirPlacementAndLimitsAndAlignedPlotsShareTheirEdges()
         {
             using (var form = new LinePlot_Appetites.Form1())
             {
@@ -44,6 +44,15 @@ namespace DemoChart.Tests
                 Assert.Equal(17, xy.Legend.LegendItems.Count);
                 Assert.True(xy.PlotBounds.Contains(xy.Legend.Bounds));
                 Assert.InRange(xy.Legend.Bounds.Height, 1, xy.PlotBounds.Height * 35 / 100);
+            }
+            using (var form = new LinePlot_Matrix.Form1())
+            {
+                var control = FormTests.Field<ChartControl>(form, "_ChartControl");
+                control.UpdateLayout();
+                var intensity = (ChartXy)control.ChartPanel.ChartContainers["Intensity, c.p.s."];
+                var sigma = (ChartXy)control.ChartPanel.ChartContainers["Sigma"];
+                Assert.Equal(intensity.PlotBounds.Left, sigma.PlotBounds.Left);
+                Assert.Equal(intensity.PlotBounds.Right, sigma.PlotBounds.Right);
             }
         }
     }

@@ -3,7 +3,8 @@
 #   ./start.sh StepLine_Sales
 set -euo pipefail
 cd "$(dirname "$0")/bin"
-export LANG="${LANG:-en_US.UTF-8}"
+# The C and POSIX locales give Mono the invariant culture, whose currency sign is "¤".
+case "${LANG:-C}" in C|C.*|POSIX) export LANG=en_US.UTF-8 ;; esac
 # The forms' default font as Liberation Sans (fonts.conf), so control texts fit.
 export FONTCONFIG_FILE="$(cd .. && pwd)/fonts.conf"
 if [ -n "${DISPLAY:-}" ]; then

@@ -129,8 +129,8 @@ namespace DevComponents.DotNetBar.Charts
         {
             Rectangle p = PlotBounds;
             if (ContentSize.Width > p.Width && pt.Y >= p.Bottom - XyRenderer.ScrollBarSize)
-                return new PointF((ContentSize.Width - p.Width) / (float)Math.Max(1, p.Width - Math.Max(12, p.Width * p.Width / ContentSize.Width)), 0);
-            return new PointF(0, -(ContentSize.Height - p.Height) / (float)Math.Max(1, p.Height - Math.Max(12, p.Height * p.Height / ContentSize.Height)));
+                return new PointF((ContentSize.Width - p.Width) / (float)Math.Max(1, p.Width - XyRenderer.ThumbLength(p.Width, ContentSize.Width)), 0);
+            return new PointF(0, -(ContentSize.Height - p.Height) / (float)Math.Max(1, p.Height - XyRenderer.ThumbLength(p.Height, ContentSize.Height)));
         }
 
         /// <summary>What lies at a point: the series area is the plot.</summary>
@@ -488,8 +488,9 @@ namespace DevComponents.DotNetBar.Charts
             }
             // Room for the half of the first X label that its tick at the plot's left edge puts left of it.
             AxisScale xs = _Chart.AxisX.Scale;
-            if (_Chart.AxisX.Extent > 0 && xs.Ticks().Count > 0)
-                left = Math.Max(left, ChartPaint.MeasureText(_G, xs.Label(xs.Ticks()[0], _Chart.AxisX.MajorTickmarks.LabelVisualStyle.TextFormat), LabelFont(_Chart.AxisX)).Width / 2 + 1);
+            List<double> ticks = xs.Ticks();
+            if (_Chart.AxisX.Extent > 0 && ticks.Count > 0)
+                left = Math.Max(left, ChartPaint.MeasureText(_G, xs.Label(ticks[0], _Chart.AxisX.MajorTickmarks.LabelVisualStyle.TextFormat), LabelFont(_Chart.AxisX)).Width / 2 + 1);
             Rectangle plot = new Rectangle(frame.X + left, frame.Y + top + 6, Math.Max(10, frame.Width - left - right - 8), Math.Max(10, frame.Height - top - bottom - 6));
             plot = Rectangle.FromLTRB(plot.X + _Chart.PlotInset.Left, plot.Y, plot.Right - _Chart.PlotInset.Right, plot.Bottom);
             _Chart.PlotBounds = plot;
@@ -985,17 +986,23 @@ namespace DevComponents.DotNetBar.Charts
             if (content.Width > Plot.Width)
             {
                 Rectangle track = new Rectangle(Plot.X, Plot.Bottom - ScrollBarSize, Plot.Width, ScrollBarSize);
-                int w = Math.Max(12, track.Width * Plot.Width / content.Width);
+                int w = ThumbLength(Plot.Width, content.Width);
                 int x = track.X + (track.Width - w) * offset.X / Math.Max(1, content.Width - Plot.Width);
                 PaintScrollBar(track, new Rectangle(x, track.Y, w, track.Height), _Chart.HScrollBar);
             }
             if (content.Height > Plot.Height)
             {
                 Rectangle track = new Rectangle(Plot.Right - ScrollBarSize, Plot.Y, ScrollBarSize, Plot.Height);
-                int h = Math.Max(12, track.Height * Plot.Height / content.Height);
+                int h = ThumbLength(Plot.Height, content.Height);
                 int y = track.Bottom - h - (track.Height - h) * offset.Y / Math.Max(1, content.Height - Plot.Height);
                 PaintScrollBar(track, new Rectangle(track.X, y, track.Width, h), _Chart.VScrollBar);
             }
+        }
+
+        /// <summary>The length of a scroll bar's thumb along a track as long as the view it scrolls.</summary>
+        internal static int ThumbLength(int view, int content)
+        {
+            return Math.Max(12, view * view / content);
         }
 
         void PaintScrollBar(Rectangle track, Rectangle thumb, ScrollBarLite bar)

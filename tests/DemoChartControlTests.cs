@@ -61,6 +61,28 @@ namespace DemoChart.Tests
         }
 
         [Fact]
+        public void AClickSelectsTheRowUnderTheMouseAtTheTopAndScrolledToTheEnd()
+        {
+            using (var form = new DemoChartControl.Form1())
+            {
+                form.Show();
+                var grid = FormTests.Field<SuperGridControl>(form, "superGridControl1");
+                var rtb = FormTests.Field<RichTextBoxEx>(form, "rtbOutput");
+                Action<int> click = y => FormTests.Call(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 40, y, 0));
+
+                Row(form, "Step Line").Cells[0].SetActive(true);
+                click(grid.Padding.Top + 2);
+                Assert.Equal("Chart Basics", rtb.Text.Trim());
+
+                GridRow pies = Row(form, "Pie Series");
+                pies.Expanded = true;
+                grid.AutoScrollPosition = new System.Drawing.Point(0, 100000);
+                click(grid.ClientSize.Height - grid.DefaultVisualStyles.CellStyles.Default.Font.Height);
+                Assert.Equal(Row(form, "Pie Series", pies.Rows.Count - 1).Cells[0].Value, rtb.Text.Trim());
+            }
+        }
+
+        [Fact]
         public void LaunchStartsTheSelectedProgramFromTheFolderOfThePrograms()
         {
             string bin = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(DemoChartControlTests).Assembly.CodeBase).LocalPath), "..", "..", "bin"));

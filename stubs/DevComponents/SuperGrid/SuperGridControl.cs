@@ -79,6 +79,12 @@ namespace DevComponents.DotNetBar.SuperGrid
             get { return PrimaryGrid.ShowColumnHeader && PrimaryGrid.ColumnHeader.Visible; }
         }
 
+        /// <summary>The scroll offset of the rows (Mono's AutoScrollPosition also counts the padding).</summary>
+        Point ScrollOffset
+        {
+            get { return new Point(-HorizontalScroll.Value, -VerticalScroll.Value); }
+        }
+
         int FirstRowTop
         {
             get { return Padding.Top + (HeaderShown ? RowHeight : 0); }
@@ -168,7 +174,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         protected override void OnPaint(PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            g.TranslateTransform(AutoScrollPosition.X, AutoScrollPosition.Y);
+            g.TranslateTransform(ScrollOffset.X, ScrollOffset.Y);
             List<KeyValuePair<GridColumn, Rectangle>> columns = ColumnBounds();
             int h = RowHeight;
             bool tree = HasTree;
@@ -224,7 +230,7 @@ namespace DevComponents.DotNetBar.SuperGrid
             if (e.Button != MouseButtons.Left)
                 return;
             EndEdit();
-            Point p = new Point(e.X - AutoScrollPosition.X, e.Y - AutoScrollPosition.Y);
+            Point p = new Point(e.X - ScrollOffset.X, e.Y - ScrollOffset.Y);
             List<KeyValuePair<GridColumn, Rectangle>> columns = ColumnBounds();
             if (HeaderShown && p.Y >= Padding.Top && p.Y < FirstRowTop)
             {
@@ -255,7 +261,7 @@ namespace DevComponents.DotNetBar.SuperGrid
                     GridCell cell = row.Cells[col.Key.ColumnIndex];
                     cell.SetActive(true);
                     if (col.Key.AllowEdit)
-                        BeginEdit(cell, new Rectangle(col.Value.X + AutoScrollPosition.X, FirstRowTop + i * RowHeight + AutoScrollPosition.Y, col.Value.Width, RowHeight));
+                        BeginEdit(cell, new Rectangle(col.Value.X + ScrollOffset.X, FirstRowTop + i * RowHeight + ScrollOffset.Y, col.Value.Width, RowHeight));
                 }
             }
         }
@@ -263,12 +269,12 @@ namespace DevComponents.DotNetBar.SuperGrid
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
-            int i = LineAt(e.Y - AutoScrollPosition.Y);
+            int i = LineAt(e.Y - ScrollOffset.Y);
             if (i < 0)
                 return;
             foreach (KeyValuePair<GridColumn, Rectangle> col in ColumnBounds())
             {
-                int x = e.X - AutoScrollPosition.X;
+                int x = e.X - ScrollOffset.X;
                 if (x >= col.Value.Left && x < col.Value.Right)
                     OnCellDoubleClick(new GridCellDoubleClickEventArgs(_Lines[i].Cells[col.Key.ColumnIndex]));
             }

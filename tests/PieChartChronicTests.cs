@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using DevComponents.DotNetBar.Charts;
+using DevComponents.DotNetBar.Charts.Style;
 using DevComponents.DotNetBar.Controls;
 using Xunit;
 using static DemoChart.Tests.FormTests;
@@ -42,6 +44,25 @@ namespace DemoChart.Tests
                     () => Choose(form, "cbxLabelOrientation", "Custom"),
                     () => rotation.Value = 90);
                 Assert.True(rotation.Enabled);
+            }
+        }
+
+        [Fact]
+        public void TheLongTitleWrapsWithinTheChartAndItsBoxTakesTheLines()
+        {
+            using (var form = new PieChart_Chronic.Form1())
+            {
+                var chart = Chart(form);
+                var pie = Pie(form);
+                using (Bitmap bitmap = Draw(chart))
+                {
+                    Rectangle box = pie.TitleBounds[0].Value;
+                    ChartTitleVisualStyle style = pie.Titles[0].ChartTitleVisualStyle;
+                    Assert.True(box.Height >= 2 * style.Font.Height + style.Padding.Top + style.Padding.Bottom && pie.Bounds.Contains(box));
+                    // The last line is painted above the box's bottom padding.
+                    int y = box.Bottom - style.Padding.Bottom - style.Font.Height / 2;
+                    Assert.Contains(Enumerable.Range(box.X, box.Width), x => HasColorNear(bitmap, new Point(x, y), Color.Navy, 0));
+                }
             }
         }
 

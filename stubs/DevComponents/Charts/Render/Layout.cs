@@ -37,7 +37,9 @@ namespace DevComponents.DotNetBar.Charts
                 if (!title.Visible || string.IsNullOrEmpty(title.Text))
                     continue;
                 ChartTitleVisualStyle style = title.ChartTitleVisualStyle;
-                Size size = ChartText.DrawMarkup(g, title.Text, ChartPaint.Pick(style.Font, control.Font), Color.Empty, RectangleF.Empty, 0, 0, false);
+                // The title wraps within the width inside its box, which takes the height of its lines.
+                int width = ChartPaint.PaintBox(null, style, inner).Width;
+                Size size = ChartText.DrawMarkup(g, title.Text, ChartPaint.Pick(style.Font, control.Font), Color.Empty, new RectangleF(0, 0, width, 0), 0, 0, false);
                 int h = size.Height + style.Padding.Top + style.Padding.Bottom + style.Margin.Top + style.Margin.Bottom;
                 Rectangle r;
                 if (title.XyAlignment == XyAlignment.Bottom || title.XyAlignment == XyAlignment.BottomOf || title.XyAlignment == XyAlignment.BottomOrLeft)

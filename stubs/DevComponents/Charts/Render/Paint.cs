@@ -261,11 +261,12 @@ namespace DevComponents.DotNetBar.Charts
             return pts;
         }
 
-        internal static Size MeasureText(Graphics g, string text, Font font)
+        /// <summary>The size of a text, wrapped within a width when one is given.</summary>
+        internal static Size MeasureText(Graphics g, string text, Font font, int width = 0)
         {
             if (string.IsNullOrEmpty(text))
                 return Size.Empty;
-            SizeF s = g.MeasureString(text, font);
+            SizeF s = width > 0 ? g.MeasureString(text, font, width) : g.MeasureString(text, font);
             return new Size((int)Math.Ceiling(s.Width), (int)Math.Ceiling(s.Height));
         }
 

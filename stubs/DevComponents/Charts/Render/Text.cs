@@ -66,7 +66,7 @@ namespace DevComponents.DotNetBar.Charts
         /// <summary>
         /// Measures text, and paints it when asked, with the markup that titles use: font color and size
         /// (a signed size is relative), b, i, br and a centred div; other tags are dropped. Text without
-        /// markup is drawn as plain text.
+        /// markup is drawn as plain text, and measured wrapped within r's width.
         /// </summary>
         internal static Size DrawMarkup(Graphics g, string text, Font font, Color color, RectangleF r, StringAlignment h, StringAlignment v, bool paint)
         {
@@ -74,7 +74,7 @@ namespace DevComponents.DotNetBar.Charts
             {
                 if (paint)
                     ChartPaint.DrawText(g, text, font, color, r, h, v);
-                return ChartPaint.MeasureText(g, text, font);
+                return ChartPaint.MeasureText(g, text, font, (int)r.Width);
             }
             var lines = new List<List<Tuple<string, Font, Color>>> { new List<Tuple<string, Font, Color>>() };
             var open = new Stack<Tuple<Font, Color>>();

@@ -52,6 +52,9 @@ namespace DemoChart.Tests
             {
                 var chart = Chart(form);
                 var pie = Pie(form);
+                // The pie leaves room for its long outer labels: in a window enlarged as a user would,
+                // its inner radius can pass 100 px.
+                form.Size = new Size(form.Width + 400, form.Height + 200);
                 Draw(chart).Dispose();
                 Slide(form, "sliderInnerRadius", 80);
                 Assert.True(pie.ActualInnerRadius > 100 && pie.EnableCenterLabelMarkup);

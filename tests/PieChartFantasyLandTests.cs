@@ -29,11 +29,12 @@ namespace DemoChart.Tests
                 Slide(form, "sliderCustomLabelAngle", 30);
                 Assert.Equal(new[] { 30d, 0 }, new[] { hit.SliceVisualStyles.Default.SliceInnerLabelStyle.CustomAngleOffset, first.SeriesPoints[1].SliceVisualStyles.Default.SliceInnerLabelStyle.CustomAngleOffset });
 
-                // Ticked off, the second series leaves its ring to the first.
-                int ring = second.SeriesPoints[0].OuterRadius;
+                // Ticked off, the second series leaves its ring to the first (and its labels' room to
+                // the pie, which may grow: radii are compared in hole radii).
+                double ring = second.SeriesPoints[0].OuterRadius / (double)pie.ActualInnerRadius;
                 second.LegendItem.CheckState = CheckState.Unchecked;
                 Draw(chart).Dispose();
-                Assert.True(!second.IsDisplayed && first.SeriesPoints[0].InnerRadius < ring);
+                Assert.True(!second.IsDisplayed && first.SeriesPoints[0].InnerRadius / (double)pie.ActualInnerRadius < ring);
                 Click(chart, At(pie, hit, MidAngle(first, 0, 100)));
                 Assert.Equal(0, pie.GetSelectionCount());
             }

@@ -23,13 +23,14 @@ namespace DemoChart.Tests
                 Draw(chart).Dispose();
                 PieSeries first = pie.ChartSeries[0];
                 PieSeriesPoint slice = first.SeriesPoints[0];
-                // The slice's middle moved out by the whole pie radius: past the slice at 0.55, on it at 1.0.
-                Point far = pie.GetRayEndPoint(MidAngle(first, 0, 190), (slice.InnerRadius + slice.OuterRadius) / 2.0 + pie.ActualInnerRadius / pie.InnerRadius);
-                Click(chart, far);
+                // The slice's middle moved out by the whole pie radius (which leaves room for the outer
+                // labels in each layout): past the slice at 0.55, on it at 1.0.
+                Func<Point> far = () => pie.GetRayEndPoint(MidAngle(first, 0, 190), (slice.InnerRadius + slice.OuterRadius) / 2.0 + pie.ActualInnerRadius / pie.InnerRadius);
+                Click(chart, far());
                 Assert.Equal(0, pie.GetSelectionCount());
                 Slide(form, "sliderExplode", 100);
                 Draw(chart).Dispose();
-                Click(chart, far);
+                Click(chart, far());
                 Assert.True(slice.IsSelected);
             }
             using (var form = new PieChart_Chronic.Form1())
@@ -66,6 +67,23 @@ namespace DemoChart.Tests
                 dot.Dispose();
                 comma.Dispose();
                 Assert.True(changed);
+            }
+        }
+
+        [Fact]
+        public void AtStartTheOuterLabelsLieWholeWithinTheChart()
+        {
+            using (var form = new PieChart_Chronic.Form1())
+            {
+                var chart = Chart(form);
+                var pie = Pie(form);
+                Draw(chart).Dispose();
+                Assert.Equal(5, pie.OuterLabels.Count);
+                foreach (var label in pie.OuterLabels)
+                {
+                    Assert.Matches(@" \(\d\d\.\d\d% @ \$\d\d,\d\d\d\)$", label.Value);
+                    Assert.True(((RectangleF)pie.ContentBounds).Contains(label.Key), label.Value + " at " + label.Key + " out of " + pie.ContentBounds);
+                }
             }
         }
     }

@@ -55,6 +55,9 @@ namespace DevComponents.DotNetBar.Charts
 
         /// <summary>The links of the centre label as last painted, with their HRef.</summary>
         internal List<KeyValuePair<RectangleF, string>> CenterLinks = new List<KeyValuePair<RectangleF, string>>();
+
+        /// <summary>The outer labels as last painted: their boxes and texts.</summary>
+        internal List<KeyValuePair<RectangleF, string>> OuterLabels = new List<KeyValuePair<RectangleF, string>>();
     }
 
     public partial class PieSeries
@@ -284,22 +287,56 @@ namespace DevComponents.DotNetBar.Charts
             PieChart c = _Chart;
             Rectangle area = ChartPaint.PaintBox(null, c.ChartVisualStyle, content);
             c.PieArea = area;
-            c.Slices.Clear();
-            c.ExtentMax = 0;
 
             List<PieSeries> series = c.ChartSeries.Where(s => s.Visible && s.CheckedInLegend).ToList();
-            // Outer labels take room around the pie.
-            bool outerLabels = series.Any(s => ShowsOuter(LayoutsOver(s)));
             // The legend keeps off the pie: over it, the pie takes the widest side of the area beside it.
             Rectangle legend = c.Legend.Bounds;
             if (legend.IntersectsWith(area))
                 area = new[] { Rectangle.FromLTRB(area.X, area.Y, legend.X, area.Bottom), Rectangle.FromLTRB(legend.Right, area.Y, area.Right, area.Bottom),
                     Rectangle.FromLTRB(area.X, area.Y, area.Right, legend.Y), Rectangle.FromLTRB(area.X, legend.Bottom, area.Right, area.Bottom) }.OrderByDescending(r => Math.Min(r.Width, r.Height)).First();
-            double radius = Math.Max(0, Math.Min(area.Width, area.Height) / 2.0 - 4) * (outerLabels ? 0.75 : 1);
-            c.BaseRadius = radius;
+            double radius = Math.Max(0, Math.Min(area.Width, area.Height) / 2.0 - 4);
             c.PieCenter = new Point(area.X + area.Width / 2 + (int)(c.CenterPos.X * area.Width), area.Y + area.Height / 2 + (int)(c.CenterPos.Y * area.Height));
+            LayoutPie(series, radius, c.OuterRadius);
 
-            double outer = radius * c.OuterRadius;
+            // Outer labels take room around the pie: its radius shrinks, to a quarter at the least, until
+            // their boxes lie within the area while the pie fills its radius (or more, as OuterRadius asks).
+            Dictionary<PieSeriesPoint, Size> labels = c.Slices.Where(p => !p.IsEmptyPoint && ShowsOuter(p.RingLayouts))
+                .ToDictionary(p => p, p => ChartPaint.MeasureText(_G, OuterText(p), OuterFont(p)));
+            if (labels.Count == 0)
+                return;
+            double full = Math.Max(1, c.OuterRadius), low = radius / 4, high = radius;
+            LayoutPie(series, radius, full);
+            if (!Within(area, labels))
+            {
+                for (int i = 0; i < 12; i++)
+                {
+                    double mid = (low + high) / 2;
+                    LayoutPie(series, mid, full);
+                    if (Within(area, labels))
+                        low = mid;
+                    else
+                        high = mid;
+                }
+                radius = low;
+            }
+            LayoutPie(series, radius, c.OuterRadius);
+        }
+
+        /// <summary>Whether the outer labels of these sizes lie within an area, as the slices lie now.</summary>
+        bool Within(RectangleF area, Dictionary<PieSeriesPoint, Size> labels)
+        {
+            PointF[] connector;
+            return labels.All(l => area.Contains(OuterLabelBox(l.Key, l.Value, out connector)));
+        }
+
+        /// <summary>The slices laid out about the pie's centre at a pie radius (pixels) and an outer radius (a fraction of it).</summary>
+        void LayoutPie(List<PieSeries> series, double radius, double outerRadius)
+        {
+            PieChart c = _Chart;
+            c.Slices.Clear();
+            c.ExtentMax = 0;
+            c.BaseRadius = radius;
+            double outer = radius * outerRadius;
             double hole = c.InnerRadius * outer;
             c.BandInner = Math.Min(outer, hole + Px(c.InnerMargin, outer));
             c.BandOuter = Math.Max(c.BandInner, outer - Px(c.OuterMargin, outer));
@@ -492,6 +529,7 @@ namespace DevComponents.DotNetBar.Charts
             SmoothingMode smoothing = g.SmoothingMode;
             g.SmoothingMode = SmoothingMode.AntiAlias;
 
+            c.OuterLabels.Clear();
             PaintContentBox(g, c.ChartVisualStyle, c.ContentBounds);
             _Control.RaisePostRenderContentBackground(new PostRenderContentBackgroundEventArgs { Graphics = g, PieChart = c, Bounds = c.PieArea });
 
@@ -754,10 +792,20 @@ namespace DevComponents.DotNetBar.Charts
                 PaintInnerLabel(g, p, style.SliceInnerLabelStyle, mode == SliceLabelDisplayMode.AutoSpace && !hot, ChartText.StripMarkup(ChartText.Expand(format, series, p.ValueX, ((SeriesPoint)p).ValueY)));
             }
             if (outer)
-            {
-                string format = Pick(p.RingLayouts, l => l.OuterSliceLabel, "{x}");
-                PaintOuterLabel(g, p, style.SliceOuterLabelStyle, ChartText.StripMarkup(ChartText.Expand(format, series, p.ValueX, ((SeriesPoint)p).ValueY)));
-            }
+                PaintOuterLabel(g, p, style.SliceOuterLabelStyle, OuterText(p));
+        }
+
+        /// <summary>A slice's outer label: its format's tokens expanded.</summary>
+        static string OuterText(PieSeriesPoint p)
+        {
+            string format = Pick(p.RingLayouts, l => l.OuterSliceLabel, "{x}");
+            return ChartText.StripMarkup(ChartText.Expand(format, p.Series == null ? null : p.Series.Name, p.ValueX, ((SeriesPoint)p).ValueY));
+        }
+
+        /// <summary>The font an outer label is painted in.</summary>
+        Font OuterFont(PieSeriesPoint p)
+        {
+            return ChartPaint.Pick(StylesOf(p)[p.IsSelected ? StyleType.Selected : StyleType.Default].SliceOuterLabelStyle.Font, _Control.Font);
         }
 
         /// <summary>
@@ -854,18 +902,25 @@ namespace DevComponents.DotNetBar.Charts
             if (string.IsNullOrEmpty(text))
                 return;
             Font font = ChartPaint.Pick(style.Font, _Control.Font);
+            PointF[] connector;
+            RectangleF box = OuterLabelBox(p, ChartPaint.MeasureText(g, text, font), out connector);
+            using (Pen pen = new Pen(ChartPaint.Pick(style.ConnectorColor, Color.Gray)))
+                g.DrawLines(pen, connector);
+            ChartPaint.Fill(g, style.Background, box);
+            ChartPaint.DrawText(g, text, font, ChartPaint.Pick(style.TextColor, Color.Black), box, StringAlignment.Near, StringAlignment.Center);
+            _Chart.OuterLabels.Add(new KeyValuePair<RectangleF, string>(box, text));
+        }
+
+        /// <summary>The box of an outer label of a size beside the slice, and its connector from the slice's edge.</summary>
+        RectangleF OuterLabelBox(PieSeriesPoint p, Size size, out PointF[] connector)
+        {
             PointF center = CenterOf(p);
             double angle = p.SliceStart + p.SliceSweep / 2;
-            PointF edge = Ray(center, angle, p.OuterR);
             PointF bend = Ray(center, angle, Math.Max(p.OuterR, p.RingOuterR) + 12);
             bool right = Math.Cos(angle * Math.PI / 180) >= 0;
             PointF end = new PointF(bend.X + (right ? 8 : -8), bend.Y);
-            using (Pen pen = new Pen(ChartPaint.Pick(style.ConnectorColor, Color.Gray)))
-                g.DrawLines(pen, new[] { edge, bend, end });
-            Size size = ChartPaint.MeasureText(g, text, font);
-            RectangleF box = new RectangleF(right ? end.X + 2 : end.X - 2 - size.Width, end.Y - size.Height / 2f, size.Width, size.Height);
-            ChartPaint.Fill(g, style.Background, box);
-            ChartPaint.DrawText(g, text, font, ChartPaint.Pick(style.TextColor, Color.Black), box, StringAlignment.Near, StringAlignment.Center);
+            connector = new[] { Ray(center, angle, p.OuterR), bend, end };
+            return new RectangleF(right ? end.X + 2 : end.X - 2 - size.Width, end.Y - size.Height / 2f, size.Width, size.Height);
         }
 
         #endregion

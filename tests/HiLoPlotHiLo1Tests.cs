@@ -40,8 +40,9 @@ namespace DemoChart.Tests
             Get<ComboBoxEx>("cbxSeriesColor").SelectedItem = "Red/Green";
             Assert.True(Is(Color.Green, At(35, Sixth)));
             Get<ComboBoxEx>("cbxSeriesColor").SelectedItem = "Multi-Color";
-            // The handler fills point 1's whisker band in the palette's second colour.
-            Assert.True(Is(BaseChart.PaletteColor1[1], At(41.5, 1)));
+            // The handler paints point 1's box and whisker in the palette's second colour.
+            Assert.True(Is(BaseChart.PaletteColor1[1], At(35, Sixth)));
+            Assert.True(Is(BaseChart.PaletteColor1[1], At(41.5)));
         }
 
         [Fact]
@@ -54,7 +55,7 @@ namespace DemoChart.Tests
             var w = whiskers[1];
             Assert.Equal(At(42.3).Y, w.Point1.Y);
             Assert.Equal(At(18.2).Y, w.Point2.Y);
-            Assert.True(w.Point1.X < At(0).X && w.Point2.X > At(0).X);
+            Assert.True(w.Point1.X == At(0).X && w.Point2.X == At(0).X);
             Assert.Equal(At(30).Y, w.RenderData.Value[4]);
             Assert.False(w.RenderData.IsAlternate);
             Assert.True(whiskers[0].RenderData.IsAlternate);

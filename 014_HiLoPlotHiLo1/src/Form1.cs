@@ -33,19 +33,11 @@ namespace HiLoPlot_HiLo1
         void PreRenderSeriesHiLoBar( object sender, PreRenderSeriesHiLoBarEventArgs e )
         {
             var g = e.Graphics;
-            if ( e.BarSegment == HiLoBarSegment.Box )
-            {
-                // Only alternate-day boxes are suppressed here, so the chart still draws the
-                // default boxes in the colours left by the previous scheme.
-                e.Cancel = e.RenderData.IsAlternate;
-                return;
-            }
-
             // Colours cycle through the palette by point index: with N colours, point N+2 reuses
             // colour 2.
             var color = BaseChart.PaletteColor1[ e.SeriesPointIndex % BaseChart.PaletteColor1.Length ];
             var color2 = ControlPaint.Light( color );
-            if ( e.BarSegment == HiLoBarSegment.Whisker )
+            if ( e.BarSegment == HiLoBarSegment.Box )
                 RenderHiLoBox( e, color, color2 );
             else
             {
@@ -78,7 +70,7 @@ namespace HiLoPlot_HiLo1
                     }
                 }
             }
-            // Every segment except Box has been drawn by hand, so the chart's own drawing is
+            // Every segment has been drawn by hand, so the chart's own drawing is
             // cancelled.
             e.Cancel = true;
         }

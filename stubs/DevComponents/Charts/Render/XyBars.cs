@@ -200,7 +200,7 @@ namespace DevComponents.DotNetBar.Charts
         /// <summary>
         /// Paints each point's hi-lo bar from its Y values (high, low, close, open, median) as the
         /// segments of its HiLoBarType, raising PreRenderSeriesHiLoBar before each segment:
-        /// Box: Whisker (the whisker rectangle, caps wide, high to low), Box (close to open),
+        /// Box: Whisker (the whisker line, high to low), Box (close to open),
         /// Median; Candle: HiLo (high-low line), Box, Median; Line: HiLo, OpenLine (left tick),
         /// CloseLine (right tick), Median; Dot: HiLo (line with dots at close and open), Median.
         /// A point is alternate when UseAlternateSegmentStyle is on and it closes below its open; what its
@@ -242,10 +242,10 @@ namespace DevComponents.DotNetBar.Charts
                     pen.Width = Math.Max(1, width);
                     if (type == HiLoBarType.Box)
                     {
-                        Point a = Pt(horizontal, c - capHalf, top), b = Pt(horizontal, c + capHalf, bottom);
+                        Point a = Pt(horizontal, c, top), b = Pt(horizontal, c, bottom);
                         if (RaiseHiLo(s, i, HiLoBarSegment.Whisker, a, b, data))
                         {
-                            _G.DrawLine(pen, Pt(horizontal, c, top), Pt(horizontal, c, bottom));
+                            _G.DrawLine(pen, a, b);
                             if (caps)
                             {
                                 _G.DrawLine(pen, Pt(horizontal, c - capHalf, top), Pt(horizontal, c + capHalf, top));

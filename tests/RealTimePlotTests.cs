@@ -24,7 +24,7 @@ namespace DemoChart.Tests
         /// <summary>A timer tick at the given second of the run.</summary>
         static void Tick(Form1 form, double seconds)
         {
-            typeof(Form1).GetField("_StartMilliseconds", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, DateTime.Now.TimeOfDay.TotalMilliseconds - seconds * 1000);
+            typeof(Form1).GetField("_StartMilliseconds", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, DateTime.UtcNow.Ticks / (double)TimeSpan.TicksPerMillisecond - seconds * 1000);
             FormTests.Call(form, "MyTimer_Tick", null, EventArgs.Empty);
         }
 

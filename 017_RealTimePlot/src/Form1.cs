@@ -189,7 +189,7 @@ namespace RealTimePlot
         private void SetupTimer()
         {
             // The x axis counts seconds from this moment.
-            _StartMilliseconds=DateTime.Now.TimeOfDay.TotalMilliseconds;
+            _StartMilliseconds=DateTime.UtcNow.Ticks / (double)TimeSpan.TicksPerMillisecond;
             _MyTimer.Interval = _Interval;
             _MyTimer.Tick += new EventHandler(MyTimer_Tick);
         }
@@ -198,7 +198,7 @@ namespace RealTimePlot
         {
             if(_TimeSeries!=null && _TimeSeries.Count>0)
             {
-                double ms = DateTime.Now.TimeOfDay.TotalMilliseconds - _StartMilliseconds;
+                double ms = DateTime.UtcNow.Ticks / (double)TimeSpan.TicksPerMillisecond - _StartMilliseconds;
                 double xVal;
                 double minVal;
 

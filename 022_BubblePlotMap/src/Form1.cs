@@ -271,7 +271,7 @@ namespace BubblePlot_Map
 			ChartSeries series = chartXy.ChartSeries[name];
 			if (series == null)
 			{
-				series = new ChartSeries(name);
+				series = new ChartSeries(name, SeriesType.Bubble);
 				series.BubbleSizeMode = BubbleSizeMode.Diameter;
 				ChartSeriesVisualStyle visualStyle = series.ChartSeriesVisualStyle;
 

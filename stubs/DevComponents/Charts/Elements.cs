@@ -11,7 +11,7 @@ namespace DevComponents.DotNetBar.Charts
     public enum SeriesType
     {
         NotSet, Point, Line, Spline, StepLine, Area, Bar, VerticalBar, HorizontalBar, BarRangeOverlay, RangeBarH,
-        HiLoBar, BoxWhiskerVertical, BoxWhiskerHorizontal, DotPlotOnX, DotPlotOnY, Pie, PieDoughnut, PolarBarSeries
+        HiLoBar, BoxWhiskerVertical, BoxWhiskerHorizontal, DotPlotOnX, DotPlotOnY, Pie, PieDoughnut, PolarBarSeries, Bubble
     }
 
     public enum PointMarkerType { NotSet, Circle, Ellipse, Rectangle, RoundedSquare, Diamond, Triangle, Star, Cross, Concave }

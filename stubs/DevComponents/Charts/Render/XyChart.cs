@@ -264,7 +264,7 @@ namespace DevComponents.DotNetBar.Charts
 
         internal static bool IsBubble(ChartSeries s)
         {
-            return s.BubbleSizeMode != BubbleSizeMode.NotSet;
+            return s.SeriesType == SeriesType.Bubble;
         }
 
         internal static object Y(SeriesPoint p, int index)

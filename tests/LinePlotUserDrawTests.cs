@@ -84,6 +84,8 @@ namespace DemoChart.Tests
                     Mouse("MouseDown", At(50 + 40 * i, 80 + 30 * i));
                     Mouse("MouseUp", At(50 + 40 * i, 80 + 30 * i));
                 }
+                // Shift after the release redraws the series and adds no point.
+                FormTests.Call(_Chart, "OnKeyDown", new KeyEventArgs(Keys.ShiftKey | Keys.Shift));
             }
             Assert.Equal(3, _Xy.ChartSeries.Count);
             Assert.All(_Xy.ChartSeries, s => Assert.Equal(3, s.SeriesPoints.Count));
@@ -142,10 +144,12 @@ namespace DemoChart.Tests
             FormTests.Field<Slider>(_Form, "sliderSizePoints").Value = 20;
             FormTests.Field<Slider>(_Form, "sliderRotatePoints").Value = 45;
             Assert.Equal(Color.Lime, selected.ChartSeriesVisualStyle.LineStyle.LineColor);
-            Assert.Equal(new Size(20, 20), selected.ChartSeriesVisualStyle.MarkerVisualStyle.Size);
+            Assert.Equal(new Size(25, 25), selected.ChartSeriesVisualStyle.MarkerVisualStyle.Size);
             Assert.Equal(45, selected.ChartSeriesVisualStyle.MarkerVisualStyle.Rotation);
             Assert.NotEqual(Color.Lime, other.ChartSeriesVisualStyle.LineStyle.LineColor);
             Assert.NotEqual(45, other.ChartSeriesVisualStyle.MarkerVisualStyle.Rotation);
+            Tick(0, CheckState.Unchecked);
+            Assert.Equal(new Size(20, 20), selected.ChartSeriesVisualStyle.MarkerVisualStyle.Size);
         }
 
         [Fact]

@@ -174,9 +174,9 @@ namespace LinePlot_UserDraw {
 				if (_MouseDownSeries == null) {
 					//Determine if mouse moved more than 4 pixels
 					Point dragPoint = e.Location;
-					if (Math.Abs(dragPoint.X - _MouseDownPoint.X) > 4 || Math.Abs(e.Location.X - _MouseDownPoint.X) > 4) {
-						// Creation waits until the pointer has moved more than 4 pixels along X
-						// from the press point, so a plain click adds no shape series.
+					if (Math.Abs(dragPoint.X - _MouseDownPoint.X) > 4 || Math.Abs(dragPoint.Y - _MouseDownPoint.Y) > 4) {
+						// Creation waits until the pointer has moved more than 4 pixels along X or
+						// Y from the press point, so a plain click adds no shape series.
 						CreateNewSeries(e);
 					}
 				}
@@ -783,7 +783,9 @@ namespace LinePlot_UserDraw {
 			}
 
 			_MouseIsDown = false;
-			_MouseDownPoint = Point.Empty;
+			// A point-type series keeps its press point, which its key refresh compares with
+			// _LastPoint so that no point is added again.
+			if (_IsPointButton == false) _MouseDownPoint = Point.Empty;
 		}
 
 		/// <summary>
@@ -1037,8 +1039,9 @@ namespace LinePlot_UserDraw {
 		/// <param name="e">Payload</param>
 		private void sliderSizePoints_ValueChanged(object sender, EventArgs e) {
 			// Only checked series change. A new series takes the slider value at the moment it is
-			// created.
-			Size size = new Size(this.sliderSizePoints.Value, this.sliderSizePoints.Value);
+			// created. Checked series are shown 5 pixels larger, so unchecking one returns it to
+			// the slider value.
+			Size size = new Size(this.sliderSizePoints.Value + 5, this.sliderSizePoints.Value + 5);
 
 			foreach (ChartSeries item in _ChartXy.ChartSeries) {
 				if (item.LegendItem.CheckState == CheckState.Checked) {

@@ -142,10 +142,10 @@ namespace PieChart_WorkMusic
 			PieChart pieChart = (PieChart)this.chartControl1.ChartPanel.ChartContainers[0];
 
 			pieChart.ExplodedOffset = this.sliderExplode.Value;
-			// Reference lines are hidden while slices are pushed out. Returning to 0 sets
-			// InnerAndOuter alone, without the Lines and Arc flags the designer set.
+			// Reference lines are hidden while slices are pushed out. Returning to 0 restores
+			// the designer's InnerAndOuter, Lines and Arc.
 			pieChart.SubSliceVisualLayout.ReferenceLineDisplayMode = pieChart.ExplodedOffset != 0
-				? PieRefLineDisplayMode.None : PieRefLineDisplayMode.InnerAndOuter;
+				? PieRefLineDisplayMode.None : PieRefLineDisplayMode.InnerAndOuter | PieRefLineDisplayMode.Lines | PieRefLineDisplayMode.Arc;
 		}
 
 

@@ -54,6 +54,7 @@ namespace SuperGridDemo
 				// The cell text is used as the image key.
 				f.pictureBox1.Image = _FlowerImageList.Images[s];
 				f.ShowDialog();
+				f.Dispose();
 			}
 		}
 	}

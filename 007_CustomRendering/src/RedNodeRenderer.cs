@@ -24,6 +24,7 @@ namespace CustomRendering
         using(System.Drawing.SolidBrush brush = new SolidBrush(Color.Red))
           e.Graphics.FillPath(brush, path);
       }
+      path.Dispose();
       // Runs the standard background rendering after the custom fill, so the node is still
       // finished normally.
       base.DrawNodeBackground(e);

@@ -82,9 +82,9 @@ namespace RangeBarV_Precip
 			// series to be drawn behind the primary series.
 			chartXy1.BarOverlayEnabled = this.cbxOverlaySeries.Checked;
 			// This property can be set for each series if you want to control which bar chart
-			// series is drawn side by side. In this solution, by setting this property to 0,
-			// "London" bars overlay "Seattle" by painting over the bars as opposed to being
-			// drawn side by side.
+			// series is drawn side by side. In this solution, by setting this property to 0.5,
+			// "London" bars overlay "Seattle" by painting narrower bars over them; 0 returns
+			// London to the chart's width when the bars stand side by side.
 			chartXy1.ChartSeries["London"].BarWidthRatio = this.cbxOverlaySeries.Checked ? 0.5 : 0.0; 
 		}
 		#endregion

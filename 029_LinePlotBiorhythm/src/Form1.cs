@@ -376,7 +376,7 @@ namespace LinePlot_Biorhythm
           {
             // The point stores its Y value as an object array, and element 0 is the value added
             // when the point was built.
-            avgValuesY[i] += (double)((object[])cs.SeriesPoints[i].ValueY)[0];
+            avgValuesY[i] += (double)cs.SeriesPoints[i].ValueY[0];
           }
         }
       }

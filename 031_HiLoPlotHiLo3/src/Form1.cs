@@ -105,20 +105,20 @@ namespace HiLoPlot_HiLo3
         private void CreateVolumeSeries(ChartXy chartXy)
         {
             // Create volume series
-            ChartSeries line = new ChartSeries("Volume", SeriesType.Bar);
+            ChartSeries volumeSeries = new ChartSeries("Volume", SeriesType.Bar);
             //add our chart to the default x axis and our custom volume axis to the y axis
-            line.AxisY = CreateVolumeAxis(chartXy);
+            volumeSeries.AxisY = CreateVolumeAxis(chartXy);
             // The volume series reuses the price series' DataTable. This relies on CreateSeries
             // having run first, so that the price series sits at index 0.
-            line.DataSource = chartXy.ChartSeries[0].DataSource;
-            line.DataPropertyNameX = "Date";
-            line.DataPropertyNamesY.AddRange(new string[] { "Volume" });
-            line.CrosshairEnabled = DevComponents.DotNetBar.Charts.Style.Tbool.False;
-            line.ChartSeriesVisualStyle.BarVisualStyle.Border.LinePattern = DevComponents.DotNetBar.Charts.Style.LinePattern.None;
-            line.ShowCheckBoxInLegend = true;
-            line.ChartSeriesVisualStyle.BarVisualStyle.Background = new DevComponents.DotNetBar.Charts.Style.Background(Color.FromArgb(30, Color.DimGray));
-            line.ChartLegendItemVisualStyles.Default.TextColor = Color.DimGray;
-            chartXy.ChartSeries.Add(line);
+            volumeSeries.DataSource = chartXy.ChartSeries[0].DataSource;
+            volumeSeries.DataPropertyNameX = "Date";
+            volumeSeries.DataPropertyNamesY.AddRange(new string[] { "Volume" });
+            volumeSeries.CrosshairEnabled = DevComponents.DotNetBar.Charts.Style.Tbool.False;
+            volumeSeries.ChartSeriesVisualStyle.BarVisualStyle.Border.LinePattern = DevComponents.DotNetBar.Charts.Style.LinePattern.None;
+            volumeSeries.ShowCheckBoxInLegend = true;
+            volumeSeries.ChartSeriesVisualStyle.BarVisualStyle.Background = new DevComponents.DotNetBar.Charts.Style.Background(Color.FromArgb(30, Color.DimGray));
+            volumeSeries.ChartLegendItemVisualStyles.Default.TextColor = Color.DimGray;
+            chartXy.ChartSeries.Add(volumeSeries);
         }
 
         private ChartAxis CreateVolumeAxis(ChartXy chartXy)

@@ -161,12 +161,11 @@ namespace HiLoPlot_HiLo3
         private void BtnExport_Click(object sender, EventArgs e)
         {
             // Export Data
-            ChartControl chartControl = chartControl1;
             if (_MemStream == null)
             {
                 _MemStream = new MemoryStream();
             }
-            chartControl.ChartPanel.Export(_MemStream);
+            chartControl1.ChartPanel.Export(_MemStream);
             btnImport.Enabled = true;
             btnImportAdd.Enabled = true;
             btnClear.Enabled = true;
@@ -176,7 +175,6 @@ namespace HiLoPlot_HiLo3
 
         private void BtnImport_Click(object sender, EventArgs e)
         {
-            ChartControl chartControl = chartControl1;
             if (_MemStream != null)
             {
                 // Create new panel
@@ -184,7 +182,7 @@ namespace HiLoPlot_HiLo3
                 // Populate MyMainPanel element with import data
                 chartPanel.Import(_MemStream);
                 // Assign MyMainPanel to ChartControl
-                chartControl.ChartPanel = chartPanel;
+                chartControl1.ChartPanel = chartPanel;
                 btnClear.Enabled = true;
                 btnExport.Enabled = true;
             }
@@ -192,13 +190,10 @@ namespace HiLoPlot_HiLo3
 
         private void BtnImportAdd_Click(object sender, EventArgs e)
         {
-            ChartControl chartControl = chartControl1;
-
             if (_MemStream != null)
             {
-                ChartPanel chartPanel = chartControl.ChartPanel;
                 // Add from stream
-                chartPanel.Import(_MemStream);
+                chartControl1.ChartPanel.Import(_MemStream);
                 btnClear.Enabled = true;
                 btnExport.Enabled = true;
             }
@@ -206,10 +201,9 @@ namespace HiLoPlot_HiLo3
 
         private void BtnClear_Click(object sender, EventArgs e)
         {
-            ChartControl chartControl = chartControl1;
             // _MemStream is left as it is, so a saved layout can still be imported after clearing.
-            chartControl.ChartPanel.ChartContainers.Clear();
-            chartControl.ChartPanel.Titles.Clear();
+            chartControl1.ChartPanel.ChartContainers.Clear();
+            chartControl1.ChartPanel.Titles.Clear();
             btnClear.Enabled = false;
             btnExport.Enabled = false;
         }

@@ -222,7 +222,7 @@ namespace DemoChartControl
                         // never shows a disposed image. This also frees the designer's initial
                         // thumbnail.
                         Image oldThumb = this.pbThumb.Image;
-                        this.pbThumb.Image = (Image) ShellServices.LoadBitmap(entry.Thumb);
+                        this.pbThumb.Image = ShellServices.LoadBitmap(entry.Thumb);
                         if (oldThumb != null)
                         {
                             oldThumb.Dispose();

@@ -1348,7 +1348,7 @@ namespace LinePlot_UserDraw {
 					// All other items checked (and at least one exists) gives Checked; none
 					// checked gives Unchecked; anything else gives Indeterminate. For example, 2
 					// of 3 checked gives Indeterminate. An empty legend gives Unchecked.
-					this.LegendItem.CheckState = (CheckState)(totalCount > 0 && checkedCount == totalCount ? CheckState.Checked : (checkedCount == 0 ? CheckState.Unchecked : CheckState.Indeterminate));
+					this.LegendItem.CheckState = totalCount > 0 && checkedCount == totalCount ? CheckState.Checked : (checkedCount == 0 ? CheckState.Unchecked : CheckState.Indeterminate);
 					EndCheckUpdate();
 				}
 			}

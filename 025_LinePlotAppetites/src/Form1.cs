@@ -304,7 +304,7 @@ namespace LinePlot_Appetites
             // ValueY holds the Y values as an object array, and element 0 is the single Percentage
             // column. Any point whose Y equals point 70's value, or is a DBNull from the table, is
             // then treated as empty.
-            e.ChartSeries.EmptyValues = new object[] { (((object[])e.ChartSeries.SeriesPoints[70].ValueY)[0]), System.DBNull.Value };
+            e.ChartSeries.EmptyValues = new object[] { e.ChartSeries.SeriesPoints[70].ValueY[0], System.DBNull.Value };
         }
 
         #endregion

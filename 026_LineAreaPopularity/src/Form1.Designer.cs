@@ -30,10 +30,10 @@ namespace LineArea_Popularity
         {
             DevComponents.DotNetBar.Charts.ChartXy chartXy1 = new DevComponents.DotNetBar.Charts.ChartXy();
             DevComponents.DotNetBar.Charts.Style.Background background1 = new DevComponents.DotNetBar.Charts.Style.Background();
-            DevComponents.DotNetBar.Charts.AxisTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle axisTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.SymbolDef symbolDef1 = new DevComponents.DotNetBar.Charts.SymbolDef();
             DevComponents.DotNetBar.Charts.Style.Background background2 = new DevComponents.DotNetBar.Charts.Style.Background();
-            DevComponents.DotNetBar.Charts.AxisTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle axisTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.SymbolDef symbolDef2 = new DevComponents.DotNetBar.Charts.SymbolDef();
             DevComponents.DotNetBar.Charts.Style.Background background3 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.ChartSeries chartSeries1 = new DevComponents.DotNetBar.Charts.ChartSeries();
@@ -162,9 +162,9 @@ namespace LineArea_Popularity
             chartXy1.AxisX.MajorTickmarks.LabelVisualStyle.TextFormat = "MM/d";
             chartXy1.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
             chartXy1.AxisX.MinorTickmarks.TickmarkCount = 0;
-            asixTitle1.ChartTitleVisualStyle.SymbolDef = symbolDef1;
-            asixTitle1.Name = null;
-            chartXy1.AxisX.Title = asixTitle1;
+            axisTitle1.ChartTitleVisualStyle.SymbolDef = symbolDef1;
+            axisTitle1.Name = null;
+            chartXy1.AxisX.Title = axisTitle1;
             chartXy1.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Far;
             background2.Color1 = System.Drawing.Color.Yellow;
             chartXy1.AxisY.CrosshairLabelVisualStyle.Background = background2;
@@ -173,9 +173,9 @@ namespace LineArea_Popularity
             chartXy1.AxisY.CrosshairLabelVisualStyle.TextFormat = "##0";
             chartXy1.AxisY.MajorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.Gainsboro;
             chartXy1.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
-            asixTitle2.ChartTitleVisualStyle.SymbolDef = symbolDef2;
-            asixTitle2.Name = null;
-            chartXy1.AxisY.Title = asixTitle2;
+            axisTitle2.ChartTitleVisualStyle.SymbolDef = symbolDef2;
+            axisTitle2.Name = null;
+            chartXy1.AxisY.Title = axisTitle2;
             chartXy1.ChartCrosshair.CrosshairLabelMode = DevComponents.DotNetBar.Charts.CrosshairLabelMode.ShowBothLabels;
             background3.Color1 = System.Drawing.Color.White;
             chartXy1.ChartCrosshair.CrosshairVisualStyle.Background = background3;

@@ -215,8 +215,8 @@ namespace LinePlot_UnitSales
             axisX.AxisMargins = 10;
             axisX.MinorTickmarks.TickmarkCount = 0;
             axisX.MajorTickmarks.StaggerLabels = true;
-            ((ChartLineVisualStyle)axisX.MajorGridLines.GridLinesVisualStyle).LineColor = Color.Gainsboro;
-            ((ChartLineVisualStyle)axisX.MinorGridLines.GridLinesVisualStyle).LineColor = Color.WhiteSmoke;
+            axisX.MajorGridLines.GridLinesVisualStyle.LineColor = Color.Gainsboro;
+            axisX.MinorGridLines.GridLinesVisualStyle.LineColor = Color.WhiteSmoke;
             // "dddd" formats each X value as the full day name in the current culture, so the axis
             // shows weekday names rather than dates.
             axisX.MajorTickmarks.LabelVisualStyle.TextFormat = "dddd";
@@ -226,8 +226,8 @@ namespace LinePlot_UnitSales
             axisY.AxisMargins = 20;
             axisY.AxisAlignment = AxisAlignment.Min;
             axisY.MinorTickmarks.TickmarkCount = 0;
-            ((ChartLineVisualStyle)axisY.MajorGridLines.GridLinesVisualStyle).LineColor = Color.Gainsboro;
-            ((ChartLineVisualStyle)axisY.MinorGridLines.GridLinesVisualStyle).LineColor = Color.WhiteSmoke;
+            axisY.MajorGridLines.GridLinesVisualStyle.LineColor = Color.Gainsboro;
+            axisY.MinorGridLines.GridLinesVisualStyle.LineColor = Color.WhiteSmoke;
             axisY.Title.Text = "Percent Change";
             axisY.Title.ChartTitleVisualStyle.Padding = new DevComponents.DotNetBar.Charts.Style.Padding(4, 0, 4, 0);
             axisY.Title.ChartTitleVisualStyle.Font = new Font("Georgia", 10f);

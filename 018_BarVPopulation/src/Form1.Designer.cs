@@ -37,8 +37,8 @@ namespace BarV_Population
       {
          ChartXy chartXy1 = new ChartXy();
          Background background7 = new Background();
-         AxisTitle asixTitle1 = new AxisTitle();
-         AxisTitle asixTitle2 = new AxisTitle();
+         AxisTitle axisTitle1 = new AxisTitle();
+         AxisTitle axisTitle2 = new AxisTitle();
          Background background8 = new Background();
          ChartSeries chartSeries1 = new ChartSeries();
          SeriesPoint seriesPoint1 = new SeriesPoint();
@@ -112,8 +112,8 @@ namespace BarV_Population
          chartXy1.AxisX.MajorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.Gainsboro;
          chartXy1.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
          chartXy1.AxisX.MinorTickmarks.TickmarkCount = 0;
-         asixTitle1.Name = null;
-         chartXy1.AxisX.Title = asixTitle1;
+         axisTitle1.Name = null;
+         chartXy1.AxisX.Title = axisTitle1;
          chartXy1.AxisX.UseAlternateBackground = true;
          chartXy1.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Far;
          chartXy1.AxisY.AxisMargins = 30;
@@ -121,12 +121,12 @@ namespace BarV_Population
          chartXy1.AxisY.MajorTickmarks.LabelVisualStyle.TextColor = System.Drawing.Color.Navy;
          chartXy1.AxisY.MajorTickmarks.LabelVisualStyle.TextFormat = "";
          chartXy1.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
-         asixTitle2.ChartTitleVisualStyle.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.TopCenter;
-         asixTitle2.ChartTitleVisualStyle.Font = new System.Drawing.Font("Georgia", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-         asixTitle2.ChartTitleVisualStyle.TextColor = System.Drawing.Color.Navy;
-         asixTitle2.Name = null;
-         asixTitle2.Text = "Population (Billions)";
-         chartXy1.AxisY.Title = asixTitle2;
+         axisTitle2.ChartTitleVisualStyle.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.TopCenter;
+         axisTitle2.ChartTitleVisualStyle.Font = new System.Drawing.Font("Georgia", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+         axisTitle2.ChartTitleVisualStyle.TextColor = System.Drawing.Color.Navy;
+         axisTitle2.Name = null;
+         axisTitle2.Text = "Population (Billions)";
+         chartXy1.AxisY.Title = axisTitle2;
          chartXy1.BarLabelPosition = DevComponents.DotNetBar.Charts.BarLabelPosition.OutsideEnd;
          chartXy1.ChartCrosshair.CrosshairLabelMode = DevComponents.DotNetBar.Charts.CrosshairLabelMode.EachSeries;
          background8.Color1 = System.Drawing.Color.White;

@@ -350,7 +350,7 @@ namespace PieChart_FantasyLand
                 // Symbol to null. cbxSymbol is filled before cbxImage gets its default, so
                 // "NotSet" is already an item here.
                 cbxSymbol.SelectedItem = "NotSet";   
-                pieCenterStyle.Image = (System.Drawing.Image)ShellServices.LoadBitmap("PieChart_FantasyLand.Resources." + (string)cbxImage.SelectedItem + ".png");
+                pieCenterStyle.Image = ShellServices.LoadBitmap("PieChart_FantasyLand.Resources." + (string)cbxImage.SelectedItem + ".png");
             }
         }
 

@@ -106,9 +106,8 @@ namespace PieChart_FantasyLand
             pieChart.ChartSeries.Add(GetNewSeries(pieChart, 2));
         }
 
-        private PieSeries GetNewSeries(PieChart pieChart, int index)
+        private PieSeries GetNewSeries(PieChart pieChart, int idx)
         {
-            var idx = index;
             // The series index doubles as the palette group, and the start angle is idx*190: 190
             // for series 1 and 380 for series 2.
             var pieSeries = new PieSeries("Series " + idx)

@@ -235,10 +235,10 @@ namespace LinePlot_Matrix
          ChartSeries chartSeriesPID = new ChartSeries("Experimental Data", SeriesType.Line);
 
          // Add the series data to the container
-         List<string> EW = ShellServices.LoadText("LinePlot_Matrix.Resources.Intensity.txt");
+         List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Intensity.txt");
          // Each line must hold at least two tab-separated fields, or items[1] throws
          // IndexOutOfRangeException. A non-numeric field throws FormatException.
-         foreach (var item in EW)
+         foreach (var item in lines)
             {
             var items = item.Split('\t');
 
@@ -337,10 +337,10 @@ namespace LinePlot_Matrix
          SLDPV.ChartLineDisplayMode = ChartLineDisplayMode.StepCenter;
 
          // Add the series data to the container
-         List<string> EW = ShellServices.LoadText("LinePlot_Matrix.Resources.Profile.txt");
+         List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Profile.txt");
          // Same line format as the intensity file: at least two tab-separated numeric fields per
          // line.
-         foreach (var item in EW)
+         foreach (var item in lines)
             {
             var items = item.Split('\t');
 
@@ -425,10 +425,10 @@ namespace LinePlot_Matrix
          ChartSeries chartSeriesEW = new ChartSeries("Residual", SeriesType.Line);
 
          // Add the series data to the container
-         List<string> EW = ShellServices.LoadText("LinePlot_Matrix.Resources.Sigma.txt");
+         List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Sigma.txt");
          // Same line format as the other two files: at least two tab-separated numeric fields per
          // line.
-         foreach (var item in EW)
+         foreach (var item in lines)
             {
             var items = item.Split('\t');
 

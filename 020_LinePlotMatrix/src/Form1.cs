@@ -166,38 +166,38 @@ namespace LinePlot_Matrix
       private ChartXy SetUpIntensityChart()
          {
          // Construct the a chart to be added to the panel
-         ChartXy chartXyPID = new ChartXy("Intensity, c.p.s.");
+         ChartXy chartXyIntensity = new ChartXy("Intensity, c.p.s.");
 
          // Configure the ChartContainer settings
-         chartXyPID.Legend.Visible = false;
+         chartXyIntensity.Legend.Visible = false;
 
-         chartXyPID.MatrixDisplayOrder = 0;
+         chartXyIntensity.MatrixDisplayOrder = 0;
          // Columns 0-7 and rows 0-5: the full width and the top six of the eight rows. The
          // residual chart takes rows 6-7.
-         chartXyPID.MatrixDisplayBounds = new Rectangle(0, 0, 8, 6);
+         chartXyIntensity.MatrixDisplayBounds = new Rectangle(0, 0, 8, 6);
 
          // The residual chart sets the same two flags, so the plot areas of both charts share
          // their start and end columns and the angle axes line up.
-         chartXyPID.MatrixAlignStartColumn = true;
-         chartXyPID.MatrixAlignEndColumn = true;
+         chartXyIntensity.MatrixAlignStartColumn = true;
+         chartXyIntensity.MatrixAlignEndColumn = true;
 
-         chartXyPID.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
-         chartXyPID.ChartCrosshair.ShowValueXLine = true;
-         chartXyPID.ChartCrosshair.ShowValueYLine = true;
+         chartXyIntensity.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
+         chartXyIntensity.ChartCrosshair.ShowValueXLine = true;
+         chartXyIntensity.ChartCrosshair.ShowValueYLine = true;
          // Only Y value labels are shown, because this chart's x-axis is hidden.
-         chartXyPID.ChartCrosshair.ShowValueYLabels = true;
-         chartXyPID.ChartCrosshair.ShowCrosshairLabels = true;
-         chartXyPID.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
+         chartXyIntensity.ChartCrosshair.ShowValueYLabels = true;
+         chartXyIntensity.ChartCrosshair.ShowCrosshairLabels = true;
+         chartXyIntensity.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
 
-         SetupChartStyle(chartXyPID);
-         SetupIntensityAxes(chartXyPID);
-         AddChartTitle(chartXyPID);
-         AddIntensitySeries(chartXyPID);
+         SetupChartStyle(chartXyIntensity);
+         SetupIntensityAxes(chartXyIntensity);
+         AddChartTitle(chartXyIntensity);
+         AddIntensitySeries(chartXyIntensity);
 
          // Add the ChartContect to the panel for management
-         _ChartControl.ChartPanel.ChartContainers.Add(chartXyPID);
+         _ChartControl.ChartPanel.ChartContainers.Add(chartXyIntensity);
 
-         return chartXyPID;
+         return chartXyIntensity;
          }
 
       private void SetupIntensityAxes(ChartXy chartXy)
@@ -232,7 +232,7 @@ namespace LinePlot_Matrix
       private void AddIntensitySeries(ChartXy chartXy)
          {
          // Create the ChartSeries that will contain the data
-         ChartSeries chartSeriesPID = new ChartSeries("Experimental Data", SeriesType.Line);
+         ChartSeries chartSeriesIntensity = new ChartSeries("Experimental Data", SeriesType.Line);
 
          // Add the series data to the container
          List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Intensity.txt");
@@ -249,15 +249,15 @@ namespace LinePlot_Matrix
             // negative one gives NaN.
             double r = Math.Log(double.Parse(items[1], CultureInfo.InvariantCulture)) * 100;
             SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            chartSeriesPID.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesIntensity.SeriesPoints.Add(chartSeriesPoint);
             }
 
          // Customize the line color for the series
-         chartSeriesPID.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Maroon;
-         chartSeriesPID.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
+         chartSeriesIntensity.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Maroon;
+         chartSeriesIntensity.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
 
          // Add the series to the ChartXy container for management
-         chartXy.ChartSeries.Add(chartSeriesPID);
+         chartXy.ChartSeries.Add(chartSeriesIntensity);
          }
 
       private ChartXy SetUpProfileChart()

@@ -263,37 +263,37 @@ namespace LinePlot_Matrix
       private ChartXy SetUpProfileChart()
          {
          // Construct the ChartXy
-         ChartXy chartXyPV = new ChartXy("Optical Profile");
+         ChartXy chartXyProfile = new ChartXy("Optical Profile");
 
          // Configure the ChartContainer settings
-         chartXyPV.MatrixDisplayOrder = 1;
+         chartXyProfile.MatrixDisplayOrder = 1;
          // Columns 5-7 and rows 0-2 lie inside the intensity chart's bounds, so the profile sits
          // as an inset over its upper-right corner.
-         chartXyPV.MatrixDisplayBounds = new Rectangle(5, 0, 3, 3);
-         chartXyPV.MinContentSize = new Size(50, 50);
-         chartXyPV.Legend.Visible = false;
+         chartXyProfile.MatrixDisplayBounds = new Rectangle(5, 0, 3, 3);
+         chartXyProfile.MinContentSize = new Size(50, 50);
+         chartXyProfile.Legend.Visible = false;
 
-         chartXyPV.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
-         chartXyPV.ChartCrosshair.ShowValueXLine = true;
-         chartXyPV.ChartCrosshair.ShowValueYLine = true;
-         chartXyPV.ChartCrosshair.ShowValueXLabels = true;
-         chartXyPV.ChartCrosshair.ShowValueYLabels = true;
-         chartXyPV.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
+         chartXyProfile.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
+         chartXyProfile.ChartCrosshair.ShowValueXLine = true;
+         chartXyProfile.ChartCrosshair.ShowValueYLine = true;
+         chartXyProfile.ChartCrosshair.ShowValueXLabels = true;
+         chartXyProfile.ChartCrosshair.ShowValueYLabels = true;
+         chartXyProfile.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
 
          // Customize the container margins
-         chartXyPV.ContainerVisualStyles.Default.Margin = new Padding(0, 20, 20, 0);
+         chartXyProfile.ContainerVisualStyles.Default.Margin = new Padding(0, 20, 20, 0);
          // Customize chart background
-         chartXyPV.ChartVisualStyle.Background = new Background(Color.FloralWhite);
+         chartXyProfile.ChartVisualStyle.Background = new Background(Color.FloralWhite);
 
-         SetupChartStyle(chartXyPV);
-         SetupProfileChartAxes(chartXyPV);
+         SetupChartStyle(chartXyProfile);
+         SetupProfileChartAxes(chartXyProfile);
          // No AddChartTitle call here: the inset is labelled by its small axis titles instead.
-         AddProfileSeries(chartXyPV);
+         AddProfileSeries(chartXyProfile);
 
          // Add the ChartContect to the panel for management
-         _ChartControl.ChartPanel.ChartContainers.Add(chartXyPV);
+         _ChartControl.ChartPanel.ChartContainers.Add(chartXyProfile);
 
-         return chartXyPV;
+         return chartXyProfile;
          }
 
       private void SetupProfileChartAxes(ChartXy chartXy)
@@ -332,9 +332,9 @@ namespace LinePlot_Matrix
       private void AddProfileSeries(ChartXy chartXy)
          {
          // Create the ChartSeries that will contain the data
-         ChartSeries SLDPV = new ChartSeries("Optical\nConstant Profile", SeriesType.Line);
+         ChartSeries chartSeriesProfile = new ChartSeries("Optical\nConstant Profile", SeriesType.Line);
          // StepCenter draws the profile as steps rather than straight segments between the points.
-         SLDPV.ChartLineDisplayMode = ChartLineDisplayMode.StepCenter;
+         chartSeriesProfile.ChartLineDisplayMode = ChartLineDisplayMode.StepCenter;
 
          // Add the series data to the container
          List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Profile.txt");
@@ -349,15 +349,15 @@ namespace LinePlot_Matrix
             // 2.5, and 2e-5 reaches the axis maximum of 20.
             double r = double.Parse(items[1], CultureInfo.InvariantCulture) * Math.Pow(10,6);
             SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            SLDPV.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesProfile.SeriesPoints.Add(chartSeriesPoint);
             }
 
          // Customize the line color for the series
-         SLDPV.ChartSeriesVisualStyle.LineStyle.LineColor = Color.DarkOrange;
-         SLDPV.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
+         chartSeriesProfile.ChartSeriesVisualStyle.LineStyle.LineColor = Color.DarkOrange;
+         chartSeriesProfile.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
 
          // Add the series to the ChartXy container for management
-         chartXy.ChartSeries.Add(SLDPV);
+         chartXy.ChartSeries.Add(chartSeriesProfile);
          }
 
       private ChartXy SetUpSigmaChart()

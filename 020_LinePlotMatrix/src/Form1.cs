@@ -422,7 +422,7 @@ namespace LinePlot_Matrix
       private void AddSigmaSeries(ChartXy chartXy)
          {
          // Create the ChartSeries that will contain the data
-         ChartSeries chartSeriesEW = new ChartSeries("Residual", SeriesType.Line);
+         ChartSeries chartSeriesSigma = new ChartSeries("Residual", SeriesType.Line);
 
          // Add the series data to the container
          List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Sigma.txt");
@@ -436,15 +436,15 @@ namespace LinePlot_Matrix
             // Residuals are plotted as read, without scaling.
             double r = double.Parse(items[1], CultureInfo.InvariantCulture);
             SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            chartSeriesEW.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesSigma.SeriesPoints.Add(chartSeriesPoint);
             }
 
          // Customize the line color for the series
-         chartSeriesEW.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Green;
-         chartSeriesEW.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
+         chartSeriesSigma.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Green;
+         chartSeriesSigma.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
 
          // Add the series to the ChartXy container for management
-         chartXy.ChartSeries.Add(chartSeriesEW);
+         chartXy.ChartSeries.Add(chartSeriesSigma);
          }
 
 

@@ -248,8 +248,7 @@ namespace LinePlot_Matrix
             // 1000 ≈ 6.908, plotted as 690.8. A zero reading gives negative infinity and a
             // negative one gives NaN.
             double r = Math.Log(double.Parse(items[1], CultureInfo.InvariantCulture)) * 100;
-            SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            chartSeriesIntensity.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesIntensity.SeriesPoints.Add(new SeriesPoint(t, r));
             }
 
          // Customize the line color for the series
@@ -348,8 +347,7 @@ namespace LinePlot_Matrix
             // Scales by 10^6 so small constants read as plain numbers. For example, 2.5e-6 gives
             // 2.5, and 2e-5 reaches the axis maximum of 20.
             double r = double.Parse(items[1], CultureInfo.InvariantCulture) * Math.Pow(10,6);
-            SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            chartSeriesProfile.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesProfile.SeriesPoints.Add(new SeriesPoint(t, r));
             }
 
          // Customize the line color for the series
@@ -435,8 +433,7 @@ namespace LinePlot_Matrix
             double t = double.Parse(items[0], CultureInfo.InvariantCulture);
             // Residuals are plotted as read, without scaling.
             double r = double.Parse(items[1], CultureInfo.InvariantCulture);
-            SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            chartSeriesSigma.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesSigma.SeriesPoints.Add(new SeriesPoint(t, r));
             }
 
          // Customize the line color for the series

@@ -38,15 +38,15 @@ namespace RangeBarV_Oil
             chartXy.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
             chartXy.AxisX.MinorGridLines.Visible = false;
             chartXy.AxisX.MinorTickmarks.Visible = false;
-            DevComponents.DotNetBar.Charts.AxisTitle xAsixTitle = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle xAxisTitle = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Padding xTitlePadding = new DevComponents.DotNetBar.Charts.Style.Padding();
             xTitlePadding.Bottom = 6;
             xTitlePadding.Left = 6;
             xTitlePadding.Right = 6;
             xTitlePadding.Top = 6;
-            xAsixTitle.ChartTitleVisualStyle.Padding = xTitlePadding;
-            xAsixTitle.Name = null;
-            chartXy.AxisX.Title = xAsixTitle;
+            xAxisTitle.ChartTitleVisualStyle.Padding = xTitlePadding;
+            xAxisTitle.Name = null;
+            chartXy.AxisX.Title = xAxisTitle;
 
             chartXy.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Near;
             DevComponents.DotNetBar.Charts.Style.Background background1 = new DevComponents.DotNetBar.Charts.Style.Background();
@@ -56,16 +56,16 @@ namespace RangeBarV_Oil
             chartXy.AxisY.MajorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.Gainsboro;
             chartXy.AxisY.MajorTickmarks.LabelVisualStyle.TextFormat = "c";
             chartXy.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
-            DevComponents.DotNetBar.Charts.AxisTitle yAsixTitle = new DevComponents.DotNetBar.Charts.AxisTitle();
-            yAsixTitle.ChartTitleVisualStyle.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.MiddleCenter;
-            yAsixTitle.ChartTitleVisualStyle.Font = new System.Drawing.Font("Georgia", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            DevComponents.DotNetBar.Charts.AxisTitle yAxisTitle = new DevComponents.DotNetBar.Charts.AxisTitle();
+            yAxisTitle.ChartTitleVisualStyle.Alignment = DevComponents.DotNetBar.Charts.Style.Alignment.MiddleCenter;
+            yAxisTitle.ChartTitleVisualStyle.Font = new System.Drawing.Font("Georgia", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             DevComponents.DotNetBar.Charts.Style.Padding yTitlePadding = new DevComponents.DotNetBar.Charts.Style.Padding();
             yTitlePadding.Top = 6;
-            yAsixTitle.ChartTitleVisualStyle.Padding = yTitlePadding;
-            yAsixTitle.ChartTitleVisualStyle.TextColor = System.Drawing.Color.Navy;
-            yAsixTitle.Name = null;
-            yAsixTitle.Text = "Price Per Barrel";
-            chartXy.AxisY.Title = yAsixTitle;
+            yAxisTitle.ChartTitleVisualStyle.Padding = yTitlePadding;
+            yAxisTitle.ChartTitleVisualStyle.TextColor = System.Drawing.Color.Navy;
+            yAxisTitle.Name = null;
+            yAxisTitle.Text = "Price Per Barrel";
+            chartXy.AxisY.Title = yAxisTitle;
             chartXy.AxisY.UseAlternateBackground = true;
 
             chartXy.BarOrigin = 64;

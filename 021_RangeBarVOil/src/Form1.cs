@@ -27,7 +27,7 @@ namespace RangeBarV_Oil
                     var point = series.SeriesPoints[i];
                     // ValueY holds boxed doubles {low, high}. Months are matched by index, so
                     // every series must list the same months in the same order.
-                    averagePoints[i] += ((double)((object[])point.ValueY)[0] + (double)((object[])point.ValueY)[1]) / 2;
+                    averagePoints[i] += ((double)point.ValueY[0] + (double)point.ValueY[1]) / 2;
                 }
             }
 

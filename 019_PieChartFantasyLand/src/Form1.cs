@@ -106,9 +106,8 @@ namespace PieChart_FantasyLand
             pieChart.ChartSeries.Add(GetNewSeries(pieChart, 2));
         }
 
-        private PieSeries GetNewSeries(PieChart pieChart, int index)
+        private PieSeries GetNewSeries(PieChart pieChart, int idx)
         {
-            var idx = index;
             // The series index doubles as the palette group, and the start angle is idx*190: 190
             // for series 1 and 380 for series 2.
             var pieSeries = new PieSeries("Series " + idx)
@@ -350,7 +349,7 @@ namespace PieChart_FantasyLand
                 // Symbol to null. cbxSymbol is filled before cbxImage gets its default, so
                 // "NotSet" is already an item here.
                 cbxSymbol.SelectedItem = "NotSet";   
-                pieCenterStyle.Image = (System.Drawing.Image)ShellServices.LoadBitmap("PieChart_FantasyLand.Resources." + (string)cbxImage.SelectedItem + ".png");
+                pieCenterStyle.Image = ShellServices.LoadBitmap("PieChart_FantasyLand.Resources." + (string)cbxImage.SelectedItem + ".png");
             }
         }
 

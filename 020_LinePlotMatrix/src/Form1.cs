@@ -166,38 +166,38 @@ namespace LinePlot_Matrix
       private ChartXy SetUpIntensityChart()
          {
          // Construct the a chart to be added to the panel
-         ChartXy chartXyPID = new ChartXy("Intensity, c.p.s.");
+         ChartXy chartXyIntensity = new ChartXy("Intensity, c.p.s.");
 
          // Configure the ChartContainer settings
-         chartXyPID.Legend.Visible = false;
+         chartXyIntensity.Legend.Visible = false;
 
-         chartXyPID.MatrixDisplayOrder = 0;
+         chartXyIntensity.MatrixDisplayOrder = 0;
          // Columns 0-7 and rows 0-5: the full width and the top six of the eight rows. The
          // residual chart takes rows 6-7.
-         chartXyPID.MatrixDisplayBounds = new Rectangle(0, 0, 8, 6);
+         chartXyIntensity.MatrixDisplayBounds = new Rectangle(0, 0, 8, 6);
 
          // The residual chart sets the same two flags, so the plot areas of both charts share
          // their start and end columns and the angle axes line up.
-         chartXyPID.MatrixAlignStartColumn = true;
-         chartXyPID.MatrixAlignEndColumn = true;
+         chartXyIntensity.MatrixAlignStartColumn = true;
+         chartXyIntensity.MatrixAlignEndColumn = true;
 
-         chartXyPID.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
-         chartXyPID.ChartCrosshair.ShowValueXLine = true;
-         chartXyPID.ChartCrosshair.ShowValueYLine = true;
+         chartXyIntensity.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
+         chartXyIntensity.ChartCrosshair.ShowValueXLine = true;
+         chartXyIntensity.ChartCrosshair.ShowValueYLine = true;
          // Only Y value labels are shown, because this chart's x-axis is hidden.
-         chartXyPID.ChartCrosshair.ShowValueYLabels = true;
-         chartXyPID.ChartCrosshair.ShowCrosshairLabels = true;
-         chartXyPID.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
+         chartXyIntensity.ChartCrosshair.ShowValueYLabels = true;
+         chartXyIntensity.ChartCrosshair.ShowCrosshairLabels = true;
+         chartXyIntensity.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
 
-         SetupChartStyle(chartXyPID);
-         SetupIntensityAxes(chartXyPID);
-         AddChartTitle(chartXyPID);
-         AddIntensitySeries(chartXyPID);
+         SetupChartStyle(chartXyIntensity);
+         SetupIntensityAxes(chartXyIntensity);
+         AddChartTitle(chartXyIntensity);
+         AddIntensitySeries(chartXyIntensity);
 
          // Add the ChartContect to the panel for management
-         _ChartControl.ChartPanel.ChartContainers.Add(chartXyPID);
+         _ChartControl.ChartPanel.ChartContainers.Add(chartXyIntensity);
 
-         return chartXyPID;
+         return chartXyIntensity;
          }
 
       private void SetupIntensityAxes(ChartXy chartXy)
@@ -232,13 +232,13 @@ namespace LinePlot_Matrix
       private void AddIntensitySeries(ChartXy chartXy)
          {
          // Create the ChartSeries that will contain the data
-         ChartSeries chartSeriesPID = new ChartSeries("Experimental Data", SeriesType.Line);
+         ChartSeries chartSeriesIntensity = new ChartSeries("Experimental Data", SeriesType.Line);
 
          // Add the series data to the container
-         List<string> EW = ShellServices.LoadText("LinePlot_Matrix.Resources.Intensity.txt");
+         List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Intensity.txt");
          // Each line must hold at least two tab-separated fields, or items[1] throws
          // IndexOutOfRangeException. A non-numeric field throws FormatException.
-         foreach (var item in EW)
+         foreach (var item in lines)
             {
             var items = item.Split('\t');
 
@@ -248,52 +248,51 @@ namespace LinePlot_Matrix
             // 1000 ≈ 6.908, plotted as 690.8. A zero reading gives negative infinity and a
             // negative one gives NaN.
             double r = Math.Log(double.Parse(items[1], CultureInfo.InvariantCulture)) * 100;
-            SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            chartSeriesPID.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesIntensity.SeriesPoints.Add(new SeriesPoint(t, r));
             }
 
          // Customize the line color for the series
-         chartSeriesPID.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Maroon;
-         chartSeriesPID.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
+         chartSeriesIntensity.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Maroon;
+         chartSeriesIntensity.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
 
          // Add the series to the ChartXy container for management
-         chartXy.ChartSeries.Add(chartSeriesPID);
+         chartXy.ChartSeries.Add(chartSeriesIntensity);
          }
 
       private ChartXy SetUpProfileChart()
          {
          // Construct the ChartXy
-         ChartXy chartXyPV = new ChartXy("Optical Profile");
+         ChartXy chartXyProfile = new ChartXy("Optical Profile");
 
          // Configure the ChartContainer settings
-         chartXyPV.MatrixDisplayOrder = 1;
+         chartXyProfile.MatrixDisplayOrder = 1;
          // Columns 5-7 and rows 0-2 lie inside the intensity chart's bounds, so the profile sits
          // as an inset over its upper-right corner.
-         chartXyPV.MatrixDisplayBounds = new Rectangle(5, 0, 3, 3);
-         chartXyPV.MinContentSize = new Size(50, 50);
-         chartXyPV.Legend.Visible = false;
+         chartXyProfile.MatrixDisplayBounds = new Rectangle(5, 0, 3, 3);
+         chartXyProfile.MinContentSize = new Size(50, 50);
+         chartXyProfile.Legend.Visible = false;
 
-         chartXyPV.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
-         chartXyPV.ChartCrosshair.ShowValueXLine = true;
-         chartXyPV.ChartCrosshair.ShowValueYLine = true;
-         chartXyPV.ChartCrosshair.ShowValueXLabels = true;
-         chartXyPV.ChartCrosshair.ShowValueYLabels = true;
-         chartXyPV.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
+         chartXyProfile.ChartCrosshair.AxisOrientation = AxisOrientation.Both;
+         chartXyProfile.ChartCrosshair.ShowValueXLine = true;
+         chartXyProfile.ChartCrosshair.ShowValueYLine = true;
+         chartXyProfile.ChartCrosshair.ShowValueXLabels = true;
+         chartXyProfile.ChartCrosshair.ShowValueYLabels = true;
+         chartXyProfile.ChartCrosshair.CrosshairLabelMode = CrosshairLabelMode.AxisValue;
 
          // Customize the container margins
-         chartXyPV.ContainerVisualStyles.Default.Margin = new Padding(0, 20, 20, 0);
+         chartXyProfile.ContainerVisualStyles.Default.Margin = new Padding(0, 20, 20, 0);
          // Customize chart background
-         chartXyPV.ChartVisualStyle.Background = new Background(Color.FloralWhite);
+         chartXyProfile.ChartVisualStyle.Background = new Background(Color.FloralWhite);
 
-         SetupChartStyle(chartXyPV);
-         SetupProfileChartAxes(chartXyPV);
+         SetupChartStyle(chartXyProfile);
+         SetupProfileChartAxes(chartXyProfile);
          // No AddChartTitle call here: the inset is labelled by its small axis titles instead.
-         AddProfileSeries(chartXyPV);
+         AddProfileSeries(chartXyProfile);
 
          // Add the ChartContect to the panel for management
-         _ChartControl.ChartPanel.ChartContainers.Add(chartXyPV);
+         _ChartControl.ChartPanel.ChartContainers.Add(chartXyProfile);
 
-         return chartXyPV;
+         return chartXyProfile;
          }
 
       private void SetupProfileChartAxes(ChartXy chartXy)
@@ -332,15 +331,15 @@ namespace LinePlot_Matrix
       private void AddProfileSeries(ChartXy chartXy)
          {
          // Create the ChartSeries that will contain the data
-         ChartSeries SLDPV = new ChartSeries("Optical\nConstant Profile", SeriesType.Line);
+         ChartSeries chartSeriesProfile = new ChartSeries("Optical\nConstant Profile", SeriesType.Line);
          // StepCenter draws the profile as steps rather than straight segments between the points.
-         SLDPV.ChartLineDisplayMode = ChartLineDisplayMode.StepCenter;
+         chartSeriesProfile.ChartLineDisplayMode = ChartLineDisplayMode.StepCenter;
 
          // Add the series data to the container
-         List<string> EW = ShellServices.LoadText("LinePlot_Matrix.Resources.Profile.txt");
+         List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Profile.txt");
          // Same line format as the intensity file: at least two tab-separated numeric fields per
          // line.
-         foreach (var item in EW)
+         foreach (var item in lines)
             {
             var items = item.Split('\t');
 
@@ -348,16 +347,15 @@ namespace LinePlot_Matrix
             // Scales by 10^6 so small constants read as plain numbers. For example, 2.5e-6 gives
             // 2.5, and 2e-5 reaches the axis maximum of 20.
             double r = double.Parse(items[1], CultureInfo.InvariantCulture) * Math.Pow(10,6);
-            SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            SLDPV.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesProfile.SeriesPoints.Add(new SeriesPoint(t, r));
             }
 
          // Customize the line color for the series
-         SLDPV.ChartSeriesVisualStyle.LineStyle.LineColor = Color.DarkOrange;
-         SLDPV.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
+         chartSeriesProfile.ChartSeriesVisualStyle.LineStyle.LineColor = Color.DarkOrange;
+         chartSeriesProfile.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
 
          // Add the series to the ChartXy container for management
-         chartXy.ChartSeries.Add(SLDPV);
+         chartXy.ChartSeries.Add(chartSeriesProfile);
          }
 
       private ChartXy SetUpSigmaChart()
@@ -422,29 +420,28 @@ namespace LinePlot_Matrix
       private void AddSigmaSeries(ChartXy chartXy)
          {
          // Create the ChartSeries that will contain the data
-         ChartSeries chartSeriesEW = new ChartSeries("Residual", SeriesType.Line);
+         ChartSeries chartSeriesSigma = new ChartSeries("Residual", SeriesType.Line);
 
          // Add the series data to the container
-         List<string> EW = ShellServices.LoadText("LinePlot_Matrix.Resources.Sigma.txt");
+         List<string> lines = ShellServices.LoadText("LinePlot_Matrix.Resources.Sigma.txt");
          // Same line format as the other two files: at least two tab-separated numeric fields per
          // line.
-         foreach (var item in EW)
+         foreach (var item in lines)
             {
             var items = item.Split('\t');
 
             double t = double.Parse(items[0], CultureInfo.InvariantCulture);
             // Residuals are plotted as read, without scaling.
             double r = double.Parse(items[1], CultureInfo.InvariantCulture);
-            SeriesPoint chartSeriesPoint = new SeriesPoint(t, r);
-            chartSeriesEW.SeriesPoints.Add(chartSeriesPoint);
+            chartSeriesSigma.SeriesPoints.Add(new SeriesPoint(t, r));
             }
 
          // Customize the line color for the series
-         chartSeriesEW.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Green;
-         chartSeriesEW.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
+         chartSeriesSigma.ChartSeriesVisualStyle.LineStyle.LineColor = Color.Green;
+         chartSeriesSigma.ChartSeriesVisualStyle.LineStyle.LineWidth = 2;
 
          // Add the series to the ChartXy container for management
-         chartXy.ChartSeries.Add(chartSeriesEW);
+         chartXy.ChartSeries.Add(chartSeriesSigma);
          }
 
 

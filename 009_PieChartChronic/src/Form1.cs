@@ -89,10 +89,10 @@ namespace PieChart_Chronic
             SliceLabelOrientation orientation = (DevComponents.DotNetBar.Charts.Style.SliceLabelOrientation)Enum.Parse(typeof(DevComponents.DotNetBar.Charts.Style.SliceLabelOrientation), (string)cbxLabelOrientation.SelectedItem);
 
             pieChart.SubSliceVisualLayout.InnerLabelOrientation = orientation;
-            var visualSytle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
+            var visualStyle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
             // Adaptive and NotSet labels center in the slice. Other orientations align to the
             // outer edge.
-            visualSytle.Alignment = (orientation == SliceLabelOrientation.Adaptive || orientation == SliceLabelOrientation.NotSet ? SliceLabelAlignment.MiddleCenter : SliceLabelAlignment.OuterCenter);
+            visualStyle.Alignment = (orientation == SliceLabelOrientation.Adaptive || orientation == SliceLabelOrientation.NotSet ? SliceLabelAlignment.MiddleCenter : SliceLabelAlignment.OuterCenter);
 
             sliderCustomRotation.Enabled = (orientation == SliceLabelOrientation.Custom);
         }
@@ -108,8 +108,8 @@ namespace PieChart_Chronic
         private void sliderCustomRotation_ValueChanged(object sender, EventArgs e)
         {
             var pieChart = ((PieChart)chartControl1.ChartPanel.ChartContainers[0]);
-            var visualSytle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
-            visualSytle.CustomFontAngle = (double)sliderCustomRotation.Value;
+            var visualStyle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
+            visualStyle.CustomFontAngle = (double)sliderCustomRotation.Value;
         }
     }
 }

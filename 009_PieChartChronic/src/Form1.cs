@@ -101,7 +101,7 @@ namespace PieChart_Chronic
         {
             var pieChart = ((PieChart)chartControl1.ChartPanel.ChartContainers[0]);
             // The key must match the reference line name set in the designer.
-            PieReferenceLine referenceLine = ((PieReferenceLine)pieChart.SubSliceVisualLayout.ReferenceLines["PieRefLine1"]);
+            PieReferenceLine referenceLine = pieChart.SubSliceVisualLayout.ReferenceLines["PieRefLine1"];
             referenceLine.Value = (double)sliderRefLine.Value;
         }
 

@@ -27,7 +27,7 @@ namespace PieChart_ElectionCost
 				candidateNameRectangle.Location = pieChart.GetRayEndPoint(270, pieSeriesPoint.OuterRadius);
 				// Moving left by the 200 width makes the rectangle, and so the far-aligned text,
 				// end at that ray point.
-				candidateNameRectangle.X -= 200;
+				candidateNameRectangle.X -= candidateNameRectangle.Width;
 				candidateNameRectangle.Height = pieSeriesPoint.OuterRadius - pieSeriesPoint.InnerRadius;
 
 				DevComponents.DotNetBar.Charts.Style.SliceInnerLabelVisualStyle innerLabelStyle =

@@ -50,11 +50,11 @@ namespace BarV_Sales
 		{
 			DevComponents.DotNetBar.Charts.ChartXy chartXy1 = new DevComponents.DotNetBar.Charts.ChartXy();
 			DevComponents.DotNetBar.Charts.Style.Background background8 = new DevComponents.DotNetBar.Charts.Style.Background();
-			DevComponents.DotNetBar.Charts.AxisTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
+			DevComponents.DotNetBar.Charts.AxisTitle axisTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
 			DevComponents.DotNetBar.Charts.SymbolDef symbolDef123 = new DevComponents.DotNetBar.Charts.SymbolDef();
 			DevComponents.DotNetBar.Charts.Style.Background background9 = new DevComponents.DotNetBar.Charts.Style.Background();
 			DevComponents.DotNetBar.Charts.Style.Padding padding31 = new DevComponents.DotNetBar.Charts.Style.Padding();
-			DevComponents.DotNetBar.Charts.AxisTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
+			DevComponents.DotNetBar.Charts.AxisTitle axisTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
 			DevComponents.DotNetBar.Charts.SymbolDef symbolDef124 = new DevComponents.DotNetBar.Charts.SymbolDef();
 			DevComponents.DotNetBar.Charts.Style.Background background10 = new DevComponents.DotNetBar.Charts.Style.Background();
 			DevComponents.DotNetBar.Charts.ChartSeries chartSeries1 = new DevComponents.DotNetBar.Charts.ChartSeries();
@@ -159,9 +159,9 @@ namespace BarV_Sales
 			chartXy1.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
 			chartXy1.AxisX.MinorGridLines.Visible = false;
 			chartXy1.AxisX.MinorTickmarks.Visible = false;
-			asixTitle1.ChartTitleVisualStyle.SymbolDef = symbolDef123;
-			asixTitle1.Name = null;
-			chartXy1.AxisX.Title = asixTitle1;
+			axisTitle1.ChartTitleVisualStyle.SymbolDef = symbolDef123;
+			axisTitle1.Name = null;
+			chartXy1.AxisX.Title = axisTitle1;
 			chartXy1.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Far;
 			chartXy1.AxisY.AxisNearMargin = 1;
 			background9.Color1 = System.Drawing.Color.White;
@@ -180,9 +180,9 @@ namespace BarV_Sales
 			chartXy1.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
 			chartXy1.AxisY.MinorGridLines.Visible = false;
 			chartXy1.AxisY.MinorTickmarks.Visible = false;
-			asixTitle2.ChartTitleVisualStyle.SymbolDef = symbolDef124;
-			asixTitle2.Name = null;
-			chartXy1.AxisY.Title = asixTitle2;
+			axisTitle2.ChartTitleVisualStyle.SymbolDef = symbolDef124;
+			axisTitle2.Name = null;
+			chartXy1.AxisY.Title = axisTitle2;
 			chartXy1.BarSpacingRatio = 0.1D;
 			chartXy1.BarWidthRatio = 0.4D;
 			chartXy1.ChartCrosshair.CrosshairLabelMode = DevComponents.DotNetBar.Charts.CrosshairLabelMode.SingleDataPoint;

@@ -155,11 +155,11 @@ namespace BarH_CancerStats
                 // These names must match the series titles set in AddSeries, or the lookup fails.
                 ChartSeries chartSeriesMaleCases = chartXy.ChartSeries["New Cases (Male)"];
                 ChartSeries chartSeriesFemaleCases = chartXy.ChartSeries["New Cases (Female)"];
-                Int32 series = (Int32)e.Value;
+                Int32 index = (Int32)e.Value;
                 // e.Value is the category index, used to pick a row in the series. This relies on
                 // every series holding one point per _Data row in the same order.
-                Int32 nMaleCases = (Int32)chartSeriesMaleCases.SeriesPoints[series].ValueY[0];
-                Int32 nFemaleCases = (Int32)chartSeriesFemaleCases.SeriesPoints[series].ValueY[0];
+                Int32 nMaleCases = (Int32)chartSeriesMaleCases.SeriesPoints[index].ValueY[0];
+                Int32 nFemaleCases = (Int32)chartSeriesFemaleCases.SeriesPoints[index].ValueY[0];
                 // This is checked first so "Unspecified" keeps its own colour whatever the counts
                 // are.
                 if (e.LabelText.Equals("Unspecified"))

@@ -109,8 +109,8 @@ namespace RangeBarV_Precip
 		private void InitializeComponent()
 		{
             DevComponents.DotNetBar.Charts.ChartXy chartXy1 = new DevComponents.DotNetBar.Charts.ChartXy();
-            DevComponents.DotNetBar.Charts.AxisTitle asixTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
-            DevComponents.DotNetBar.Charts.AxisTitle asixTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle axisTitle1 = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle axisTitle2 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Background background58 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.ChartSeries chartSeries1 = new DevComponents.DotNetBar.Charts.ChartSeries();
             DevComponents.DotNetBar.Charts.Style.Background background59 = new DevComponents.DotNetBar.Charts.Style.Background();
@@ -188,8 +188,8 @@ namespace RangeBarV_Precip
             chartXy1.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
             chartXy1.AxisX.MinorGridLines.Visible = false;
             chartXy1.AxisX.MinorTickmarks.Visible = false;
-            asixTitle1.Name = null;
-            chartXy1.AxisX.Title = asixTitle1;
+            axisTitle1.Name = null;
+            chartXy1.AxisX.Title = axisTitle1;
             chartXy1.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Opposite;
             chartXy1.AxisY.AxisFarMargin = 40;
             chartXy1.AxisY.AxisNearMargin = 0;
@@ -201,8 +201,8 @@ namespace RangeBarV_Precip
             chartXy1.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.DimGray;
             chartXy1.AxisY.MinorGridLines.GridLinesVisualStyle.LinePattern = DevComponents.DotNetBar.Charts.Style.LinePattern.Custom;
             chartXy1.AxisY.MinorTickmarks.TickmarkCount = 1;
-            asixTitle2.Name = null;
-            chartXy1.AxisY.Title = asixTitle2;
+            axisTitle2.Name = null;
+            chartXy1.AxisY.Title = axisTitle2;
             chartXy1.BarOrigin = ((object)(32));
             chartXy1.BarShadingEnabled = DevComponents.DotNetBar.Charts.Style.Tbool.True;
             chartXy1.BarWidthRatio = 1.5;

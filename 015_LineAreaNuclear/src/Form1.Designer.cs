@@ -23,9 +23,9 @@ namespace LineArea_Nuclear {
         private void InitializeComponent() {
             ChartXy chartXy = new ChartXy();
             Background background = new Background();
-            AxisTitle asixTitle = new AxisTitle();
+            AxisTitle axisTitle = new AxisTitle();
             Background background2 = new Background();
-            AxisTitle asixTitle2 = new AxisTitle();
+            AxisTitle axisTitle2 = new AxisTitle();
             Background background3 = new Background();
             Background background4 = new Background();
             Background background5 = new Background();
@@ -63,8 +63,8 @@ namespace LineArea_Nuclear {
             chartXy.AxisX.GridSpacing = 5D;
             chartXy.AxisX.MajorGridLines.GridLinesVisualStyle.LineColor = Color.Gainsboro;
             chartXy.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = Color.WhiteSmoke;
-            asixTitle.Name = null;
-            chartXy.AxisX.Title = asixTitle;
+            axisTitle.Name = null;
+            chartXy.AxisX.Title = axisTitle;
             chartXy.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Near;
             chartXy.AxisY.AxisFarMargin = 60;
             chartXy.AxisY.AxisNearMargin = 0;
@@ -74,8 +74,8 @@ namespace LineArea_Nuclear {
             chartXy.AxisY.CrosshairLabelVisualStyle.TextFormat = "#,##0.";
             chartXy.AxisY.MajorGridLines.GridLinesVisualStyle.LineColor = Color.Gainsboro;
             chartXy.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = Color.WhiteSmoke;
-            asixTitle2.Name = null;
-            chartXy.AxisY.Title = asixTitle2;
+            axisTitle2.Name = null;
+            chartXy.AxisY.Title = axisTitle2;
             chartXy.ChartCrosshair.CrosshairLabelMode = DevComponents.DotNetBar.Charts.CrosshairLabelMode.NearestSeries;
             background3.Color1 = Color.White;
             chartXy.ChartCrosshair.CrosshairVisualStyle.Background = background3;

@@ -172,7 +172,7 @@ namespace HiLoPlot_HiLo1
         {
             var chart = (ChartXy) chartControl1.ChartPanel.ChartContainers[ 0 ];
             var series = chart.ChartSeries[ 0 ];
-            var hiloStyle = (ChartHiLoBarVisualStyle) series.ChartSeriesVisualStyle.HiLoBarVisualStyle;
+            var hiloStyle = series.ChartSeriesVisualStyle.HiLoBarVisualStyle;
             hiloStyle.UseAlternateSegmentStyle = Tbool.True;
 
             switch ( cbxSeriesColor.Text )
@@ -214,7 +214,7 @@ namespace HiLoPlot_HiLo1
             // This parse relies on the combo items being the HiLoBarType names added in the
             // constructor.
             series.HiLoBarType = (HiLoBarType) Enum.Parse( typeof ( HiLoBarType ), cbxBarType.Text );
-            var hiloStyle = (ChartHiLoBarVisualStyle) series.ChartSeriesVisualStyle.HiLoBarVisualStyle;
+            var hiloStyle = series.ChartSeriesVisualStyle.HiLoBarVisualStyle;
             hiloStyle.DefaultSegmentStyle.MedianLine.LineColor = series.HiLoBarType == HiLoBarType.Dot ? Color.LightSalmon : Color.Black;
         }
 
@@ -266,7 +266,7 @@ namespace HiLoPlot_HiLo1
         {
             var chart = (ChartXy) chartControl1.ChartPanel.ChartContainers[ 0 ];
             var series = chart.ChartSeries[ 0 ];
-            var hiloStyle = (ChartHiLoBarVisualStyle) series.ChartSeriesVisualStyle.HiLoBarVisualStyle;
+            var hiloStyle = series.ChartSeriesVisualStyle.HiLoBarVisualStyle;
             // Both segment styles get the width (1-7 per the input's range), so alternate bars
             // match default ones.
             hiloStyle.DefaultSegmentStyle.Default.LineWidth = intLineWidth.Value;

@@ -139,13 +139,13 @@ namespace HiLoPlot_HiLo1
         {
             if ( y > r.Y && y < r.Bottom )
             {
-                var height = r.Y;
+                var top = r.Y;
                 r.Height = r.Bottom - y;
                 r.Y = y;
                 using ( Brush b = new SolidBrush( color2 ) )
                     g.FillRectangle( b, r );
-                r.Y = height;
-                r.Height = y - height;
+                r.Y = top;
+                r.Height = y - top;
             }
             return r;
         }

@@ -89,10 +89,10 @@ namespace PieChart_Chronic
             SliceLabelOrientation orientation = (DevComponents.DotNetBar.Charts.Style.SliceLabelOrientation)Enum.Parse(typeof(DevComponents.DotNetBar.Charts.Style.SliceLabelOrientation), (string)cbxLabelOrientation.SelectedItem);
 
             pieChart.SubSliceVisualLayout.InnerLabelOrientation = orientation;
-            var visualSytle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
+            var visualStyle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
             // Adaptive and NotSet labels center in the slice. Other orientations align to the
             // outer edge.
-            visualSytle.Alignment = (orientation == SliceLabelOrientation.Adaptive || orientation == SliceLabelOrientation.NotSet ? SliceLabelAlignment.MiddleCenter : SliceLabelAlignment.OuterCenter);
+            visualStyle.Alignment = (orientation == SliceLabelOrientation.Adaptive || orientation == SliceLabelOrientation.NotSet ? SliceLabelAlignment.MiddleCenter : SliceLabelAlignment.OuterCenter);
 
             sliderCustomRotation.Enabled = (orientation == SliceLabelOrientation.Custom);
         }
@@ -101,15 +101,15 @@ namespace PieChart_Chronic
         {
             var pieChart = ((PieChart)chartControl1.ChartPanel.ChartContainers[0]);
             // The key must match the reference line name set in the designer.
-            PieReferenceLine referenceLine = ((PieReferenceLine)pieChart.SubSliceVisualLayout.ReferenceLines["PieRefLine1"]);
+            PieReferenceLine referenceLine = pieChart.SubSliceVisualLayout.ReferenceLines["PieRefLine1"];
             referenceLine.Value = (double)sliderRefLine.Value;
         }
 
         private void sliderCustomRotation_ValueChanged(object sender, EventArgs e)
         {
             var pieChart = ((PieChart)chartControl1.ChartPanel.ChartContainers[0]);
-            var visualSytle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
-            visualSytle.CustomFontAngle = (double)sliderCustomRotation.Value;
+            var visualStyle = pieChart.SubSliceVisualLayout.SliceVisualStyles.Default.SliceInnerLabelStyle;
+            visualStyle.CustomFontAngle = (double)sliderCustomRotation.Value;
         }
     }
 }

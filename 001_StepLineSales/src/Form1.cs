@@ -27,7 +27,7 @@ namespace StepLine_Sales
          string[] names = Enum.GetNames(typeof(StepLineMode));
          Array values = Enum.GetValues(typeof(StepLineMode));
          // Sorts names in step with their enum values, so the list follows value order.
-         Array.Sort((Array)values, names);
+         Array.Sort(values, names);
 
          cbxStepLineMode.Items.AddRange(names);
          // Raises SelectedIndexChanged, applying the first mode to the chart.

@@ -30,9 +30,9 @@ namespace StepLine_Sales
         private void InitializeComponent()
         {
             DevComponents.DotNetBar.Charts.ChartXy chartXy3 = new DevComponents.DotNetBar.Charts.ChartXy();
-            DevComponents.DotNetBar.Charts.AxisTitle asixTitle5 = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle axisTitle5 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Background background20 = new DevComponents.DotNetBar.Charts.Style.Background();
-            DevComponents.DotNetBar.Charts.AxisTitle asixTitle6 = new DevComponents.DotNetBar.Charts.AxisTitle();
+            DevComponents.DotNetBar.Charts.AxisTitle axisTitle6 = new DevComponents.DotNetBar.Charts.AxisTitle();
             DevComponents.DotNetBar.Charts.Style.Background background22 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.Style.Background background24 = new DevComponents.DotNetBar.Charts.Style.Background();
             DevComponents.DotNetBar.Charts.Style.Background background25 = new DevComponents.DotNetBar.Charts.Style.Background();
@@ -99,8 +99,8 @@ namespace StepLine_Sales
             ((DevComponents.DotNetBar.Charts.Style.ChartLineVisualStyle)(((DevComponents.DotNetBar.Charts.ChartGridLines)(((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisX)).MajorGridLines)).GridLinesVisualStyle)).LineColor = System.Drawing.Color.Gainsboro;
             ((DevComponents.DotNetBar.Charts.Style.ChartLineVisualStyle)(((DevComponents.DotNetBar.Charts.ChartGridLines)(((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisX)).MinorGridLines)).GridLinesVisualStyle)).LineColor = System.Drawing.Color.WhiteSmoke;
             ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisX)).MinorTickmarks.TickmarkCount = 0;
-            asixTitle5.Name = null;
-            ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisX)).Title = asixTitle5;
+            axisTitle5.Name = null;
+            ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisX)).Title = axisTitle5;
             ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Far;
             background20.Color1 = System.Drawing.Color.WhiteSmoke;
             ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).ChartAxisVisualStyle.AlternateBackground = background20;
@@ -108,8 +108,8 @@ namespace StepLine_Sales
             ((DevComponents.DotNetBar.Charts.Style.ChartLineVisualStyle)(((DevComponents.DotNetBar.Charts.ChartGridLines)(((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).MajorGridLines)).GridLinesVisualStyle)).LineColor = System.Drawing.Color.Gainsboro;
             ((DevComponents.DotNetBar.Charts.Style.ChartLineVisualStyle)(((DevComponents.DotNetBar.Charts.ChartGridLines)(((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).MinorGridLines)).GridLinesVisualStyle)).LineColor = System.Drawing.Color.WhiteSmoke;
             ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).MinorTickmarks.TickmarkCount = 0;
-            asixTitle6.Name = null;
-            ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).Title = asixTitle6;
+            axisTitle6.Name = null;
+            ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).Title = axisTitle6;
             ((DevComponents.DotNetBar.Charts.ChartAxis)(chartXy3.AxisY)).UseAlternateBackground = true;
             chartXy3.ChartCrosshair.CrosshairLabelMode = DevComponents.DotNetBar.Charts.CrosshairLabelMode.DisplayLast;
             background22.Color1 = System.Drawing.Color.White;

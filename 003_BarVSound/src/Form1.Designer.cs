@@ -33,9 +33,9 @@ namespace BarV_Sound {
         /// </summary>
         private void InitializeComponent() {
             ChartXy chart = new ChartXy();
-            AxisTitle asixTitle1 = new AxisTitle();
+            AxisTitle axisTitle1 = new AxisTitle();
             SymbolDef symbolDef1 = new SymbolDef();
-            AxisTitle asixTitle2 = new AxisTitle();
+            AxisTitle axisTitle2 = new AxisTitle();
             SymbolDef symbolDef2 = new SymbolDef();
             Background background1 = new Background();
             BorderColor borderColor1 = new BorderColor();
@@ -148,9 +148,9 @@ namespace BarV_Sound {
             chart.AxisX.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
             chart.AxisX.MinorGridLines.Visible = false;
             chart.AxisX.MinorTickmarks.ChartTickmarkVisualStyle.TickmarkLength = 1;
-            asixTitle1.ChartTitleVisualStyle.SymbolDef = symbolDef1;
-            asixTitle1.Name = null;
-            chart.AxisX.Title = asixTitle1;
+            axisTitle1.ChartTitleVisualStyle.SymbolDef = symbolDef1;
+            axisTitle1.Name = null;
+            chart.AxisX.Title = axisTitle1;
             chart.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.PlotArea;
             chart.AxisY.AxisFarMargin = 40;
             chart.AxisY.AxisMargins = 0;
@@ -161,9 +161,9 @@ namespace BarV_Sound {
             chart.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
             chart.AxisY.MinorGridLines.Visible = false;
             chart.AxisY.MinorTickmarks.ChartTickmarkVisualStyle.TickmarkLength = 1;
-            asixTitle2.ChartTitleVisualStyle.SymbolDef = symbolDef2;
-            asixTitle2.Name = null;
-            chart.AxisY.Title = asixTitle2;
+            axisTitle2.ChartTitleVisualStyle.SymbolDef = symbolDef2;
+            axisTitle2.Name = null;
+            chart.AxisY.Title = axisTitle2;
             chart.BarLabelPosition = DevComponents.DotNetBar.Charts.BarLabelPosition.OutsideEnd;
             chart.BarWidthRatio = 4D;
             chart.ChartCrosshair.CrosshairLabelMode = DevComponents.DotNetBar.Charts.CrosshairLabelMode.Nearest;

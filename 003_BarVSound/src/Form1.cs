@@ -29,8 +29,7 @@ namespace BarV_Sound
             {
                 if ((int)point.ValueX >= rsHighLight.Value.Min && (int)point.ValueX <= rsHighLight.Value.Max)
                 {
-                    DataLabel dl = new DataLabel(point);
-                    series.DataLabels.Add(dl);
+                    series.DataLabels.Add(new DataLabel(point));
                 }
             }
         }

@@ -36,8 +36,8 @@ namespace RangeBarH_Tasks
       {
          ChartXy chartXy1 = new ChartXy();
          Background background1 = new Background();
-         AxisTitle asixTitle1 = new AxisTitle();
-         AxisTitle asixTitle2 = new AxisTitle();
+         AxisTitle axisTitle1 = new AxisTitle();
+         AxisTitle axisTitle2 = new AxisTitle();
          Background background2 = new Background();
          Background background3 = new Background();
          Background background4 = new Background();
@@ -84,8 +84,8 @@ namespace RangeBarH_Tasks
          chartXy1.AxisX.MinorGridLines.GridLinesVisualStyle.LinePattern = DevComponents.DotNetBar.Charts.Style.LinePattern.Dot;
          chartXy1.AxisX.MinorTickmarks.TickmarkCount = 1;
          chartXy1.AxisX.MinorTickmarks.Visible = false;
-         asixTitle1.Name = null;
-         chartXy1.AxisX.Title = asixTitle1;
+         axisTitle1.Name = null;
+         chartXy1.AxisX.Title = axisTitle1;
          chartXy1.AxisX.UseAlternateBackground = true;
          chartXy1.AxisY.AxisAlignment = DevComponents.DotNetBar.Charts.AxisAlignment.Bottom;
          chartXy1.AxisY.AxisMargins = 5;
@@ -94,8 +94,8 @@ namespace RangeBarH_Tasks
          chartXy1.AxisY.MajorTickmarks.LabelVisualStyle.TextColor = System.Drawing.Color.Gold;
          chartXy1.AxisY.MinorGridLines.GridLinesVisualStyle.LineColor = System.Drawing.Color.WhiteSmoke;
          chartXy1.AxisY.MinorTickmarks.TickmarkCount = 0;
-         asixTitle2.Name = null;
-         chartXy1.AxisY.Title = asixTitle2;
+         axisTitle2.Name = null;
+         chartXy1.AxisY.Title = axisTitle2;
          chartXy1.BarWidthRatio = 3D;
          chartXy1.ChartCrosshair.CrosshairLabelVisualStyle.TextFormat = "";
          background2.Color1 = System.Drawing.Color.FromArgb(((int)(((byte)(200)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));

@@ -125,7 +125,7 @@ namespace RangeBarH_Tasks
             Rectangle rect = e.Bounds;
             // ValueY holds the start and end passed to the SeriesPoint constructor, so segments
             // begin at the bar's own start time.
-            DateTime dt = (DateTime)((Object[])e.SeriesPoint.ValueY)[0];
+            DateTime dt = (DateTime)e.SeriesPoint.ValueY[0];
 
             using (StringFormat sf = new StringFormat())
             {

@@ -28,7 +28,7 @@ namespace RangeBarH_Tasks
       /// Each employee's bar runs from the start time for the total of that employee's task
       /// durations, drawn in list order.
       /// </summary>
-      UserTask[] _WorkTasks = new UserTask[]
+      UserTask[] _UserTasks = new UserTask[]
       {
          new UserTask("John", "7:00", new WorkTask[]{new WorkTask(2.0, 0),new WorkTask(2.0, 1),new WorkTask(2.0, 2)}),
          new UserTask("Susan", "10:00", new WorkTask[]{new WorkTask(2.0, 1),new WorkTask(1.0, 2),new WorkTask(4.0, 0)}),
@@ -71,9 +71,9 @@ namespace RangeBarH_Tasks
          series.ChartLegendItemVisualStyles.Default.TextColor = Color.White;
 
          // add point details to the range bar
-         for (int i = 0; i < _WorkTasks.Length; i++)
+         for (int i = 0; i < _UserTasks.Length; i++)
          {
-            UserTask ut = _WorkTasks[i];
+            UserTask ut = _UserTasks[i];
             // The bar length must equal the sum of segment durations, because PreRenderSeriesBar
             // lays segments out from the same list. For example, John starts at 7:00 and has 2 + 2
             // + 2 hours, giving a bar from 7:00 to 13:00.

@@ -151,14 +151,14 @@ namespace SuperGridDemo
 
 	public class EmployeeListSource : IListSource
 	{
-		private BindingList<Employee> _Ble;
+		private BindingList<Employee> _Employees;
 
 		public EmployeeListSource()
 		{
-			_Ble = new SortableBindingList<Employee>();
+			_Employees = new SortableBindingList<Employee>();
 			for (int i = 0; i < 50; i++)
 			{
-				_Ble.Add(Employee.GetNewEmployee());
+				_Employees.Add(Employee.GetNewEmployee());
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace SuperGridDemo
 
 		System.Collections.IList IListSource.GetList()
 		{
-			return _Ble;
+			return _Employees;
 		}
 		#endregion
 	}

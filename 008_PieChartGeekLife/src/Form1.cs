@@ -43,10 +43,10 @@ namespace PieChart_GeekLife
             PieSeries s=c.ChartSeries[0];
             // The designer sets StartAngle to -12.5, so the first spoke lands at -12.5 + 12.5 = 0
             // degrees.
-            double angle=(double)(c.SubSliceVisualLayout.StartAngle+12.5);
+            double angle=c.SubSliceVisualLayout.StartAngle+12.5;
             // There is one spoke per point of the first series, so a 360-degree sweep over its 5
             // points spaces them 72 degrees apart.
-            double advance=(double)c.SubSliceVisualLayout.SweepAngle/(double)s.SeriesPoints.Count;
+            double advance=c.SubSliceVisualLayout.SweepAngle/(double)s.SeriesPoints.Count;
             using(Pen p=new Pen(Color.LightGray))
             {
                 p.DashStyle=DashStyle.Dash;
